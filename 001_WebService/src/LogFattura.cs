@@ -1,0 +1,23 @@
+using System.Xml.Serialization;
+
+namespace WebService {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://zalvovo.it/FatturaPassivaPA/DTO/V1.0")]
+    public class LogFattura {
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Contenuto;
+        
+        public System.DateTime Data;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DataSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string KeyS3;
+    }
+}

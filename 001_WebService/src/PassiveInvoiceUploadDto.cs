@@ -1,0 +1,47 @@
+using System.Xml.Serialization;
+
+namespace WebService {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/FPPA.Wcf.DTO")]
+    public class PassiveInvoiceUploadDto {
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> EndImportDate;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool EndImportDateSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string ErrorMessage;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<long> IdSdi;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IdSdiSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string InvoiceFileName;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string MetaDatoFileName;
+        
+        public ePassiveInvoiceUploadState OutCome;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool OutComeSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string OutComeDescription;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public System.Nullable<System.DateTime> StartUploadDate;
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool StartUploadDateSpecified;
+    }
+}
