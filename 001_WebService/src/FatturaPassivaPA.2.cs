@@ -1,6 +1,56 @@
 namespace WebService {
     public partial class FatturaPassivaPA : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
+        private GetStateImportCompletedEventHandler v;
+
+        private GetUploadLimitsCompletedEventHandler w;
+
+        private GetElectronicInvoiceToPdfCompletedEventHandler x;
+
+        private GetElectronicInvoicesCompletedEventHandler y;
+
+        private GetStatesDataProcessingPassiveElectronicInvoiceCompletedEventHandler z;
+
+        private SetStatesDataProcessingPassiveElectronicInvoiceCompletedEventHandler aa;
+
+        private GetRapportoVersamentoUACompletedEventHandler ab;
+
+        private GetPacchettoDistribuzioneUACompletedEventHandler ac;
+
+        private GetAuthorizationAccountingNotesCompletedEventHandler ad;
+
+        private GetConfigurationAccountingNotesCompletedEventHandler ae;
+
+        private SetConfigurationAccountingNotesCompletedEventHandler af;
+
+        private SetPassiveInvoiceAccountingNotesCompletedEventHandler ag;
+
+        private SetAttachmentCompletedEventHandler ah;
+
+        private GetListAttachmentsCompletedEventHandler ai;
+
+        private GetFileAttachmentCompletedEventHandler aj;
+
+        private DeleteFileAttachmentCompletedEventHandler ak;
+
+        private UpdateAttachmentDescriptionCompletedEventHandler al;
+
+        private GetInvoiceByIdSdiCompletedEventHandler am;
+
+        private GetElectronicInvoicesLegalStorageRdVCompletedEventHandler an;
+
+        private GetElectronicInvoicesLegalStoragePdDCompletedEventHandler ao;
+
+        private SetRequestLegalStoragePddCompletedEventHandler ap;
+
+        private GetRequestLegalStoragePddHistoryCompletedEventHandler aq;
+
+        private SetElectronicInvoiceTotalCompletedEventHandler ar;
+
+        private GetServiceDeactivationStatusCompletedEventHandler at;
+
+        private GetElectronicInvoiceLegalStorageCountersCompletedEventHandler au;
+
         /// <summary>
         /// Adds a handler without a lock. If another thread changes the field between the read and
         /// the swap, the loop retries with the newer list, so no concurrent add or remove is lost.

@@ -6,13 +6,6 @@ using System.ComponentModel;
 using System.Web.Services;
 
 namespace WebService {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpsBinding_IFatturaPassivaPA", Namespace="http://tempuri.org/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BasicConditionOfDateTime))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BasicConditionOfLong))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BasicConditionOfString))]
     public partial class FatturaPassivaPA : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public event GetElectronicInvoiceLegalStorageCountersCompletedEventHandler GetElectronicInvoiceLegalStorageCountersCompleted {
@@ -59,9 +52,9 @@ namespace WebService {
         }
         
         private void OnContattoOperationCompleted(object arg) {
-            if ((this.a != null)) {
+            if ((this.ContattoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.a(this, new ContattoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ContattoCompleted(this, new ContattoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -99,9 +92,9 @@ namespace WebService {
         }
         
         private void OnGetVersionOperationCompleted(object arg) {
-            if ((this.b != null)) {
+            if ((this.GetVersionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.b(this, new GetVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetVersionCompleted(this, new GetVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -139,9 +132,9 @@ namespace WebService {
         }
         
         private void OnGetAutorizzazioniOperationCompleted(object arg) {
-            if ((this.c != null)) {
+            if ((this.GetAutorizzazioniCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.c(this, new GetAutorizzazioniCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAutorizzazioniCompleted(this, new GetAutorizzazioniCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -183,9 +176,9 @@ namespace WebService {
         }
         
         private void OnGetFattureOperationCompleted(object arg) {
-            if ((this.d != null)) {
+            if ((this.GetFattureCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.d(this, new GetFattureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetFattureCompleted(this, new GetFattureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -230,9 +223,9 @@ namespace WebService {
         }
         
         private void OnGetFattureParamOperationCompleted(object arg) {
-            if ((this.f != null)) {
+            if ((this.GetFattureParamCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.f(this, new GetFattureParamCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetFattureParamCompleted(this, new GetFattureParamCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -289,9 +282,9 @@ namespace WebService {
         }
         
         private void OnGetFattureFilterOperationCompleted(object arg) {
-            if ((this.g != null)) {
+            if ((this.GetFattureFilterCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.g(this, new GetFattureFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetFattureFilterCompleted(this, new GetFattureFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -338,9 +331,9 @@ namespace WebService {
         }
         
         private void OnGetFatturaOperationCompleted(object arg) {
-            if ((this.h != null)) {
+            if ((this.GetFatturaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.h(this, new GetFatturaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetFatturaCompleted(this, new GetFatturaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -388,9 +381,9 @@ namespace WebService {
         }
         
         private void OnGetFatturaDisinbustataOperationCompleted(object arg) {
-            if ((this.i != null)) {
+            if ((this.GetFatturaDisinbustataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.i(this, new GetFatturaDisinbustataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetFatturaDisinbustataCompleted(this, new GetFatturaDisinbustataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -440,9 +433,9 @@ namespace WebService {
         }
         
         private void OnGetEsitoOperationCompleted(object arg) {
-            if ((this.j != null)) {
+            if ((this.GetEsitoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.j(this, new GetEsitoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetEsitoCompleted(this, new GetEsitoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -96,11 +96,11 @@ namespace WebService {
         /// arg is the InvokeCompletedEventArgs built for the call that InvokeAsync started.
         /// </summary>
         private void OnSetProtocolloOperationCompleted(object arg) {
-            if ((this.k != null)) {
+            if ((this.SetProtocolloCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // With no return value, only Error, Cancelled and UserState are passed on. A
                 // failed call shows up in Error here rather than as a thrown exception.
-                this.k(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetProtocolloCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -181,12 +181,12 @@ namespace WebService {
         }
         
         private void OnSetProtocolloSezionaleOperationCompleted(object arg) {
-            if ((this.l != null)) {
+            if ((this.SetProtocolloSezionaleCompleted != null)) {
                 // arg comes from the InvokeAsync call above.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Only error, cancellation and user state are carried, since the operation has no
                 // result.
-                this.l(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetProtocolloSezionaleCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -255,11 +255,11 @@ namespace WebService {
         }
         
         private void OnSetDatiProtocolloOperationCompleted(object arg) {
-            if ((this.m != null)) {
+            if ((this.SetDatiProtocolloCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The operation has no result, so only error, cancellation and user state are
                 // passed on.
-                this.m(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetDatiProtocolloCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -325,10 +325,10 @@ namespace WebService {
         }
         
         private void OnSetDatiProtocolloLottoInteroOperationCompleted(object arg) {
-            if ((this.n != null)) {
+            if ((this.SetDatiProtocolloLottoInteroCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Only error, cancellation and user state are passed on.
-                this.n(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetDatiProtocolloLottoInteroCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -401,11 +401,11 @@ namespace WebService {
         }
         
         private void OnSetDatiRegistrazioneOperationCompleted(object arg) {
-            if ((this.o != null)) {
+            if ((this.SetDatiRegistrazioneCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The operation has no result, so only error, cancellation and user state are
                 // passed on.
-                this.o(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetDatiRegistrazioneCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -471,11 +471,11 @@ namespace WebService {
         }
         
         private void OnCreaEsitoCommittenteOperationCompleted(object arg) {
-            if ((this.p != null)) {
+            if ((this.CreaEsitoCommittenteCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The operation has no result, so only error, cancellation and user state are
                 // passed on.
-                this.p(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreaEsitoCommittenteCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -90,9 +90,9 @@ namespace WebService {
         /// passed on. An exception from the call arrives in Error instead of being thrown.
         /// </summary>
         private void OnCreaEsitoCommittenteSingolaFatturaOperationCompleted(object arg) {
-            if ((this.q != null)) {
+            if ((this.CreaEsitoCommittenteSingolaFatturaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.q(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreaEsitoCommittenteSingolaFatturaCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -132,9 +132,9 @@ namespace WebService {
         }
         
         private void OnResetDataOperationCompleted(object arg) {
-            if ((this.r != null)) {
+            if ((this.ResetDataCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.r(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ResetDataCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -192,12 +192,12 @@ namespace WebService {
         }
         
         private void OnSetStatePassiveElectronicInvoiceOperationCompleted(object arg) {
-            if ((this.s != null)) {
+            if ((this.SetStatePassiveElectronicInvoiceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Unlike the void operations, the raw Results array is passed along so the event
                 // args can unpack the result and its Specified flag in the same order as the
                 // synchronous call.
-                this.s(this, new SetStatePassiveElectronicInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetStatePassiveElectronicInvoiceCompleted(this, new SetStatePassiveElectronicInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -247,9 +247,9 @@ namespace WebService {
         }
         
         private void OnGetStatesPassiveElectronicInvoiceOperationCompleted(object arg) {
-            if ((this.t != null)) {
+            if ((this.GetStatesPassiveElectronicInvoiceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.t(this, new GetStatesPassiveElectronicInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetStatesPassiveElectronicInvoiceCompleted(this, new GetStatesPassiveElectronicInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -295,11 +295,11 @@ namespace WebService {
         }
         
         private void OnSetUploadImportOperationCompleted(object arg) {
-            if ((this.u != null)) {
+            if ((this.SetUploadImportCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The Results array is handed over untouched, so the event args read the upload
                 // response from index 0.
-                this.u(this, new SetUploadImportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetUploadImportCompleted(this, new SetUploadImportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

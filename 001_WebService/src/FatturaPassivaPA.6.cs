@@ -1,11 +1,4 @@
 namespace WebService {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpsBinding_IFatturaPassivaPA", Namespace="http://tempuri.org/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BasicConditionOfDateTime))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BasicConditionOfString))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BasicConditionOfLong))]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     public partial class FatturaPassivaPA : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.zalvovo.it/FatturaPassivaPA/V1.0/IFatturaPassivaPA/GetStatesDataProcessin" +

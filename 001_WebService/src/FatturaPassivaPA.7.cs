@@ -7,13 +7,6 @@ namespace WebService {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpsBinding_IFatturaPassivaPA", Namespace="http://tempuri.org/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BasicConditionOfString))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BasicConditionOfLong))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(BasicConditionOfDateTime))]
     public partial class FatturaPassivaPA : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public void GetListAttachmentsAsync(Auth auth, AttachmentsRequest request) {
@@ -458,6 +451,21 @@ namespace WebService {
         
         public void GetElectronicInvoiceLegalStorageCountersAsync(Auth paramAuth) {
             this.GetElectronicInvoiceLegalStorageCountersAsync(paramAuth, null);
+        }
+        
+        public void GetElectronicInvoiceLegalStorageCountersAsync(Auth paramAuth, object userState) {
+            if ((this.GetElectronicInvoiceLegalStorageCountersOperationCompleted == null)) {
+                this.GetElectronicInvoiceLegalStorageCountersOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetElectronicInvoiceLegalStorageCountersOperationCompleted);
+            }
+            this.InvokeAsync("GetElectronicInvoiceLegalStorageCounters", new object[] {
+                        paramAuth}, this.GetElectronicInvoiceLegalStorageCountersOperationCompleted, userState);
+        }
+        
+        private void OnGetElectronicInvoiceLegalStorageCountersOperationCompleted(object arg) {
+            if ((this.au != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.au(this, new GetElectronicInvoiceLegalStorageCountersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }
