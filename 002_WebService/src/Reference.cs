@@ -62,7 +62,7 @@ namespace WebService {
         
         private string filenameInvoiceField;
         
-        private System.Nullable<StatoArchiviazione> statusLegalStorageField;
+        private System.Nullable<StatoArchiviazioneEnum> statusLegalStorageField;
         
         private bool dataFullOutcomesField;
         
@@ -95,7 +95,7 @@ namespace WebService {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public System.Nullable<StatoArchiviazione> StatusLegalStorage {
+        public System.Nullable<StatoArchiviazioneEnum> StatusLegalStorage {
             get {
                 return this.statusLegalStorageField;
             }
@@ -131,7 +131,7 @@ namespace WebService {
         
         private System.Nullable<System.DateTime> dateEndField;
         
-        private System.Nullable<StatoArchiviazione> statusLegalStorageField;
+        private System.Nullable<StatoArchiviazioneEnum> statusLegalStorageField;
         
         private bool dataCustomerServicesConsumptionField;
         
@@ -194,7 +194,7 @@ namespace WebService {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public System.Nullable<StatoArchiviazione> StatusLegalStorage {
+        public System.Nullable<StatoArchiviazioneEnum> StatusLegalStorage {
             get {
                 return this.statusLegalStorageField;
             }
@@ -367,24 +367,24 @@ namespace WebService {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(NumberConditionOfNullableOfStatoArchiviazione))]
     [DebuggerStepThroughAttribute()]
     public partial class BasicConditionOfNullableOfStatoArchiviazione {
-        private System.Nullable<StatoArchiviazione>[] betweenField;
+        private System.Nullable<StatoArchiviazioneEnum>[] betweenField;
         
-        private System.Nullable<StatoArchiviazione> isEqualField;
+        private System.Nullable<StatoArchiviazioneEnum> isEqualField;
         
-        private System.Nullable<StatoArchiviazione> isNotEqualField;
+        private System.Nullable<StatoArchiviazioneEnum> isNotEqualField;
         
-        private System.Nullable<StatoArchiviazione> greaterThanField;
+        private System.Nullable<StatoArchiviazioneEnum> greaterThanField;
         
-        private System.Nullable<StatoArchiviazione> greaterThanOrEqualField;
+        private System.Nullable<StatoArchiviazioneEnum> greaterThanOrEqualField;
         
-        private System.Nullable<StatoArchiviazione> lessThanField;
+        private System.Nullable<StatoArchiviazioneEnum> lessThanField;
         
-        private System.Nullable<StatoArchiviazione> lessThanOrEqualField;
+        private System.Nullable<StatoArchiviazioneEnum> lessThanOrEqualField;
         
         private System.Nullable<bool> isNullField;
         
         [System.Xml.Serialization.XmlArrayItemAttribute()]
-        public System.Nullable<StatoArchiviazione>[] Between {
+        public System.Nullable<StatoArchiviazioneEnum>[] Between {
             get {
                 return this.betweenField;
             }
@@ -394,7 +394,7 @@ namespace WebService {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public System.Nullable<StatoArchiviazione> IsEqual {
+        public System.Nullable<StatoArchiviazioneEnum> IsEqual {
             get {
                 return this.isEqualField;
             }
@@ -404,7 +404,7 @@ namespace WebService {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public System.Nullable<StatoArchiviazione> IsNotEqual {
+        public System.Nullable<StatoArchiviazioneEnum> IsNotEqual {
             get {
                 return this.isNotEqualField;
             }
@@ -414,7 +414,7 @@ namespace WebService {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public System.Nullable<StatoArchiviazione> GreaterThan {
+        public System.Nullable<StatoArchiviazioneEnum> GreaterThan {
             get {
                 return this.greaterThanField;
             }
@@ -424,7 +424,7 @@ namespace WebService {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public System.Nullable<StatoArchiviazione> GreaterThanOrEqual {
+        public System.Nullable<StatoArchiviazioneEnum> GreaterThanOrEqual {
             get {
                 return this.greaterThanOrEqualField;
             }
@@ -434,7 +434,7 @@ namespace WebService {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public System.Nullable<StatoArchiviazione> LessThan {
+        public System.Nullable<StatoArchiviazioneEnum> LessThan {
             get {
                 return this.lessThanField;
             }
@@ -444,7 +444,7 @@ namespace WebService {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public System.Nullable<StatoArchiviazione> LessThanOrEqual {
+        public System.Nullable<StatoArchiviazioneEnum> LessThanOrEqual {
             get {
                 return this.lessThanOrEqualField;
             }
@@ -471,10 +471,10 @@ namespace WebService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     [DebuggerStepThroughAttribute()]
     public partial class NumberConditionOfNullableOfStatoArchiviazione : BasicConditionOfNullableOfStatoArchiviazione {
-        private System.Nullable<StatoArchiviazione>[] inField;
+        private System.Nullable<StatoArchiviazioneEnum>[] inField;
         
         [System.Xml.Serialization.XmlArrayItemAttribute()]
-        public System.Nullable<StatoArchiviazione>[] In {
+        public System.Nullable<StatoArchiviazioneEnum>[] In {
             get {
                 return this.inField;
             }
@@ -1707,187 +1707,6 @@ namespace WebService {
     [System.SerializableAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
-    [DebuggerStepThroughAttribute()]
-    public partial class AttachmentsResponse {
-        
-        private System.Nullable<TipoFattura> invoiceTypeField;
-        
-        private System.Nullable<long> idSdiField;
-        
-        private System.Nullable<int> bodyNumberField;
-        
-        private string keyS3Field;
-        
-        private string fileNameField;
-        
-        private string fileDescriptionField;
-        
-        private System.Nullable<System.DateTime> uploadDateField;
-        
-        private int statusLegalStorageField;
-        
-        private string idDocumentField;
-        
-        private string idPdVField;
-        
-        private System.Nullable<System.DateTime> datePdVField;
-        
-        private string idRdVField;
-        
-        private System.Nullable<System.DateTime> dateRdVField;
-        
-        private System.Nullable<System.DateTime> datePdAField;
-        
-        private long attachmentKbSizeField;
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public System.Nullable<TipoFattura> InvoiceType {
-            get {
-                return this.invoiceTypeField;
-            }
-            set {
-                this.invoiceTypeField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public System.Nullable<long> IdSdi {
-            get {
-                return this.idSdiField;
-            }
-            set {
-                this.idSdiField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public System.Nullable<int> BodyNumber {
-            get {
-                return this.bodyNumberField;
-            }
-            set {
-                this.bodyNumberField = value;
-            }
-        }
-        
-        public string KeyS3 {
-            get {
-                return this.keyS3Field;
-            }
-            set {
-                this.keyS3Field = value;
-            }
-        }
-        
-        public string FileName {
-            get {
-                return this.fileNameField;
-            }
-            set {
-                this.fileNameField = value;
-            }
-        }
-        
-        public string FileDescription {
-            get {
-                return this.fileDescriptionField;
-            }
-            set {
-                this.fileDescriptionField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public System.Nullable<System.DateTime> UploadDate {
-            get {
-                return this.uploadDateField;
-            }
-            set {
-                this.uploadDateField = value;
-            }
-        }
-        
-        public int StatusLegalStorage {
-            get {
-                return this.statusLegalStorageField;
-            }
-            set {
-                this.statusLegalStorageField = value;
-            }
-        }
-        
-        public string IdDocument {
-            get {
-                return this.idDocumentField;
-            }
-            set {
-                this.idDocumentField = value;
-            }
-        }
-        
-        public string IdPdV {
-            get {
-                return this.idPdVField;
-            }
-            set {
-                this.idPdVField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public System.Nullable<System.DateTime> DatePdV {
-            get {
-                return this.datePdVField;
-            }
-            set {
-                this.datePdVField = value;
-            }
-        }
-        
-        public string IdRdV {
-            get {
-                return this.idRdVField;
-            }
-            set {
-                this.idRdVField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public System.Nullable<System.DateTime> DateRdV {
-            get {
-                return this.dateRdVField;
-            }
-            set {
-                this.dateRdVField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public System.Nullable<System.DateTime> DatePdA {
-            get {
-                return this.datePdAField;
-            }
-            set {
-                this.datePdAField = value;
-            }
-        }
-        
-        public long AttachmentKbSize {
-            get {
-                return this.attachmentKbSizeField;
-            }
-            set {
-                this.attachmentKbSizeField = value;
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.SerializableAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(EmailBlackListResponse))]
     [DebuggerStepThroughAttribute()]
     public partial class EmailBlackList {
@@ -2257,7 +2076,7 @@ namespace WebService {
         
         private System.Nullable<System.DateTime> dataPdAField;
         
-        private StatoArchiviazione statoConservazioneField;
+        private StatoArchiviazioneEnum statoConservazioneField;
         
         public string Id {
             get {
@@ -2371,7 +2190,7 @@ namespace WebService {
             }
         }
         
-        public StatoArchiviazione StatoConservazione {
+        public StatoArchiviazioneEnum StatoConservazione {
             get {
                 return this.statoConservazioneField;
             }
@@ -2726,7 +2545,7 @@ namespace WebService {
         
         private System.Nullable<System.DateTime> dataPdAField;
         
-        private StatoArchiviazione statoConservazioneField;
+        private StatoArchiviazioneEnum statoConservazioneField;
         
         public string Id {
             get {
@@ -2893,7 +2712,7 @@ namespace WebService {
             }
         }
         
-        public StatoArchiviazione StatoConservazione {
+        public StatoArchiviazioneEnum StatoConservazione {
             get {
                 return this.statoConservazioneField;
             }
@@ -2901,6 +2720,435 @@ namespace WebService {
                 this.statoConservazioneField = value;
             }
         }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    [DebuggerStepThroughAttribute()]
+    public partial class ElectronicInvoiceOutcomeResponse {
+        
+        private ElectronicInvoiceOutcome[] electronicInvoiceOutcomesField;
+        
+        public ElectronicInvoiceOutcome[] ElectronicInvoiceOutcomes {
+            get {
+                return this.electronicInvoiceOutcomesField;
+            }
+            set {
+                this.electronicInvoiceOutcomesField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public enum SdiTipoNotificaAR {
+        
+        /// <remarks/>
+        RC,
+        
+        /// <remarks/>
+        NS,
+        
+        /// <remarks/>
+        MC,
+        
+        /// <remarks/>
+        NE,
+        
+        /// <remarks/>
+        DT,
+        
+        /// <remarks/>
+        AT,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    [DebuggerStepThroughAttribute()]
+    public partial class AuthUser {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    [DebuggerStepThroughAttribute()]
+    public partial class ElectronicInvoiceResponse {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    [DebuggerStepThroughAttribute()]
+    public partial class EmailBlackListFilter {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    [DebuggerStepThroughAttribute()]
+    public partial class SetCoworkerIdForInvoiceParam {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    [DebuggerStepThroughAttribute()]
+    public partial class ParametriInvio {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    [DebuggerStepThroughAttribute()]
+    public partial class ResultInvio {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    [DebuggerStepThroughAttribute()]
+    public partial class ConfigurationAccountingNotesRequest {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    [DebuggerStepThroughAttribute()]
+    public partial class ConfigurationAccountingNotesResponse {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    [DebuggerStepThroughAttribute()]
+    public partial class ActiveInvoiceAccountingNotesRequest {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    [DebuggerStepThroughAttribute()]
+    public partial class AuthorizationResponse {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    [DebuggerStepThroughAttribute()]
+    public partial class CodiciUfficioResponse {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    [DebuggerStepThroughAttribute()]
+    public partial class RecipientCodeChecklistsResponse {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    [DebuggerStepThroughAttribute()]
+    public partial class GenericStandardResponseOfBoolean {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    [DebuggerStepThroughAttribute()]
+    public partial class GenericStandardResponseOfEmailBlackListResponse {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    [DebuggerStepThroughAttribute()]
+    public partial class GenericStandardResponseOfListOfLegalStorageCounters {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    [DebuggerStepThroughAttribute()]
+    public partial class GenericStandardResponseOfListOfGetServiceDeactivationStatusResponseItem {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    [DebuggerStepThroughAttribute()]
+    public partial class EmailBlackListResponse {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    [DebuggerStepThroughAttribute()]
+    public partial class StandardListResponse {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    [DebuggerStepThroughAttribute()]
+    public partial class Send {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    [DebuggerStepThroughAttribute()]
+    public partial class ElectronicInvoiceStateCountersCommonData {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    [DebuggerStepThroughAttribute()]
+    public partial class AwsS3StorageReplicaFilter {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    [DebuggerStepThroughAttribute()]
+    public partial class FolderS3StorageReplicaResponse {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public enum TipologiaEnum {
+        
+        /// <remarks/>
+        Fattura,
+        
+        /// <remarks/>
+        Esito,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public enum ServiceType {
+        
+        /// <remarks/>
+        FatturaAttiva,
+        
+        /// <remarks/>
+        FatturaPassiva,
+        
+        /// <remarks/>
+        Conservazione,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public enum DocType {
+        
+        /// <remarks/>
+        Fattura,
+        
+        /// <remarks/>
+        Esito,
+        
+        /// <remarks/>
+        Allegato,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public enum TipoDocumento {
+        
+        /// <remarks/>
+        TD01,
+        
+        /// <remarks/>
+        TD02,
+        
+        /// <remarks/>
+        TD03,
+        
+        /// <remarks/>
+        TD04,
+        
+        /// <remarks/>
+        TD05,
+        
+        /// <remarks/>
+        TD06,
+        
+        /// <remarks/>
+        TD16,
+        
+        /// <remarks/>
+        TD17,
+        
+        /// <remarks/>
+        TD18,
+        
+        /// <remarks/>
+        TD19,
+        
+        /// <remarks/>
+        TD20,
+        
+        /// <remarks/>
+        TD21,
+        
+        /// <remarks/>
+        TD22,
+        
+        /// <remarks/>
+        TD23,
+        
+        /// <remarks/>
+        TD24,
+        
+        /// <remarks/>
+        TD25,
+        
+        /// <remarks/>
+        TD26,
+        
+        /// <remarks/>
+        TD27,
+        
+        /// <remarks/>
+        TD28,
+        
+        /// <remarks/>
+        TD29,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public enum StatusEmail {
+        
+        /// <remarks/>
+        NotSent,
+        
+        /// <remarks/>
+        Sent,
+        
+        /// <remarks/>
+        Error,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public enum StatusBlackList {
+        
+        /// <remarks/>
+        Blocked,
+        
+        /// <remarks/>
+        Unblocked,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public enum RequestLegalStorageHistoryState {
+        
+        /// <remarks/>
+        Requested,
+        
+        /// <remarks/>
+        Processing,
+        
+        /// <remarks/>
+        Completed,
+        
+        /// <remarks/>
+        Error,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public enum ModeFile {
+        
+        /// <remarks/>
+        Xml,
+        
+        /// <remarks/>
+        P7m,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public enum BlackListType {
+        
+        /// <remarks/>
+        Email,
+        
+        /// <remarks/>
+        Domain,
     }
 }
 

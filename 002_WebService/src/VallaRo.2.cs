@@ -39,144 +39,144 @@ namespace WebService {
         public event SetStateActiveElectronicInvoiceCompletedEventHandler SetStateActiveElectronicInvoiceCompleted {
             // Each event has its own backing field; pairing an event with another event's field
             // would make handlers fire for the wrong completed call.
-            add { ExchangeHandler(ref m, value, true); }
-            remove { ExchangeHandler(ref m, value, false); }
+            add { ExchangeHandler(ref setStateActiveElectronicInvoiceCompleted, value, true); }
+            remove { ExchangeHandler(ref setStateActiveElectronicInvoiceCompleted, value, false); }
         }
         
         /// <remarks/>
         public event GetStatesDataProcessingActiveElectronicInvoiceCompletedEventHandler GetStatesDataProcessingActiveElectronicInvoiceCompleted {
             // Same pattern as above: add and remove must name the same field, or removing would
             // leave the handler subscribed.
-            add { ExchangeHandler(ref n, value, true); }
-            remove { ExchangeHandler(ref n, value, false); }
+            add { ExchangeHandler(ref getStatesDataProcessingActiveElectronicInvoiceCompleted, value, true); }
+            remove { ExchangeHandler(ref getStatesDataProcessingActiveElectronicInvoiceCompleted, value, false); }
         }
         
         /// <remarks/>
         public event SetStatesDataProcessingActiveElectronicInvoiceCompletedEventHandler SetStatesDataProcessingActiveElectronicInvoiceCompleted {
-            add { ExchangeHandler(ref o, value, true); }
-            remove { ExchangeHandler(ref o, value, false); }
+            add { ExchangeHandler(ref setStatesDataProcessingActiveElectronicInvoiceCompleted, value, true); }
+            remove { ExchangeHandler(ref setStatesDataProcessingActiveElectronicInvoiceCompleted, value, false); }
         }
         
         /// <remarks/>
         public event GetInfoCodiceIPAFatturaPACompletedEventHandler GetInfoCodiceIPAFatturaPACompleted {
-            add { ExchangeHandler(ref p, value, true); }
-            remove { ExchangeHandler(ref p, value, false); }
+            add { ExchangeHandler(ref getInfoCodiceIPAFatturaPACompleted, value, true); }
+            remove { ExchangeHandler(ref getInfoCodiceIPAFatturaPACompleted, value, false); }
         }
         
         /// <remarks/>
         public event GetInfoUfficiDestinatariFatturaPACompletedEventHandler GetInfoUfficiDestinatariFatturaPACompleted {
-            add { ExchangeHandler(ref q, value, true); }
-            remove { ExchangeHandler(ref q, value, false); }
+            add { ExchangeHandler(ref getInfoUfficiDestinatariFatturaPACompleted, value, true); }
+            remove { ExchangeHandler(ref getInfoUfficiDestinatariFatturaPACompleted, value, false); }
         }
         
         /// <remarks/>
         public event GetTransazioniSdiFatturaPACompletedEventHandler GetTransazioniSdiFatturaPACompleted {
-            add { ExchangeHandler(ref r, value, true); }
-            remove { ExchangeHandler(ref r, value, false); }
+            add { ExchangeHandler(ref getTransazioniSdiFatturaPACompleted, value, true); }
+            remove { ExchangeHandler(ref getTransazioniSdiFatturaPACompleted, value, false); }
         }
         
         /// <remarks/>
         public event GetEsitiSdiFatturaPACompletedEventHandler GetEsitiSdiFatturaPACompleted {
-            add { ExchangeHandler(ref s, value, true); }
-            remove { ExchangeHandler(ref s, value, false); }
+            add { ExchangeHandler(ref getEsitiSdiFatturaPACompleted, value, true); }
+            remove { ExchangeHandler(ref getEsitiSdiFatturaPACompleted, value, false); }
         }
         
         /// <remarks/>
         public event GetLogFatturaPACompletedEventHandler GetLogFatturaPACompleted {
-            add { ExchangeHandler(ref t, value, true); }
-            remove { ExchangeHandler(ref t, value, false); }
+            add { ExchangeHandler(ref getLogFatturaPACompleted, value, true); }
+            remove { ExchangeHandler(ref getLogFatturaPACompleted, value, false); }
         }
         
         /// <remarks/>
         public event GetFileFatturaPAbyIdSdiCompletedEventHandler GetFileFatturaPAbyIdSdiCompleted {
-            add { ExchangeHandler(ref u, value, true); }
-            remove { ExchangeHandler(ref u, value, false); }
+            add { ExchangeHandler(ref getFileFatturaPAbyIdSdiCompleted, value, true); }
+            remove { ExchangeHandler(ref getFileFatturaPAbyIdSdiCompleted, value, false); }
         }
         
         /// <remarks/>
         public event GetFileFatturaPACompletedEventHandler GetFileFatturaPACompleted {
-            add { ExchangeHandler(ref v, value, true); }
-            remove { ExchangeHandler(ref v, value, false); }
+            add { ExchangeHandler(ref getFileFatturaPACompleted, value, true); }
+            remove { ExchangeHandler(ref getFileFatturaPACompleted, value, false); }
         }
         
         /// <remarks/>
         public event GetFileEsitoFatturaPACompletedEventHandler GetFileEsitoFatturaPACompleted {
-            add { ExchangeHandler(ref w, value, true); }
-            remove { ExchangeHandler(ref w, value, false); }
+            add { ExchangeHandler(ref getFileEsitoFatturaPACompleted, value, true); }
+            remove { ExchangeHandler(ref getFileEsitoFatturaPACompleted, value, false); }
         }
         
         /// <remarks/>
         public event GetStatoProcessoConservazioneCompletedEventHandler GetStatoProcessoConservazioneCompleted {
-            add { ExchangeHandler(ref x, value, true); }
-            remove { ExchangeHandler(ref x, value, false); }
+            add { ExchangeHandler(ref getStatoProcessoConservazioneCompleted, value, true); }
+            remove { ExchangeHandler(ref getStatoProcessoConservazioneCompleted, value, false); }
         }
         
         /// <remarks/>
         public event GetRapportoVersamentoCompletedEventHandler GetRapportoVersamentoCompleted {
-            add { ExchangeHandler(ref y, value, true); }
-            remove { ExchangeHandler(ref y, value, false); }
+            add { ExchangeHandler(ref getRapportoVersamentoCompleted, value, true); }
+            remove { ExchangeHandler(ref getRapportoVersamentoCompleted, value, false); }
         }
         
         /// <remarks/>
         public event GetPacchettoDistribuzioneCompletedEventHandler GetPacchettoDistribuzioneCompleted {
-            add { ExchangeHandler(ref z, value, true); }
-            remove { ExchangeHandler(ref z, value, false); }
+            add { ExchangeHandler(ref getPacchettoDistribuzioneCompleted, value, true); }
+            remove { ExchangeHandler(ref getPacchettoDistribuzioneCompleted, value, false); }
         }
         
         /// <remarks/>
         public event GetElectronicInvoicesPagedCompletedEventHandler GetElectronicInvoicesPagedCompleted {
             // A null handler passed to add or remove leaves the field as it was, because Combine
             // and Remove ignore a null operand.
-            add { ExchangeHandler(ref aa, value, true); }
-            remove { ExchangeHandler(ref aa, value, false); }
+            add { ExchangeHandler(ref getElectronicInvoicesPagedCompleted, value, true); }
+            remove { ExchangeHandler(ref getElectronicInvoicesPagedCompleted, value, false); }
         }
         
         /// <remarks/>
         public event GetElectronicInvoicesCompletedEventHandler GetElectronicInvoicesCompleted {
-            add { ExchangeHandler(ref ab, value, true); }
-            remove { ExchangeHandler(ref ab, value, false); }
+            add { ExchangeHandler(ref getElectronicInvoicesCompleted, value, true); }
+            remove { ExchangeHandler(ref getElectronicInvoicesCompleted, value, false); }
         }
         
         /// <remarks/>
         public event GetElectronicInvoiceOutcomesCompletedEventHandler GetElectronicInvoiceOutcomesCompleted {
-            add { ExchangeHandler(ref ac, value, true); }
-            remove { ExchangeHandler(ref ac, value, false); }
+            add { ExchangeHandler(ref getElectronicInvoiceOutcomesCompleted, value, true); }
+            remove { ExchangeHandler(ref getElectronicInvoiceOutcomesCompleted, value, false); }
         }
         
         /// <remarks/>
         public event GetElectronicInvoiceEmailsCompletedEventHandler GetElectronicInvoiceEmailsCompleted {
-            add { ExchangeHandler(ref ad, value, true); }
-            remove { ExchangeHandler(ref ad, value, false); }
+            add { ExchangeHandler(ref getElectronicInvoiceEmailsCompleted, value, true); }
+            remove { ExchangeHandler(ref getElectronicInvoiceEmailsCompleted, value, false); }
         }
         
         /// <remarks/>
         public event SetBlockElectronicInvoiceEmailsCompletedEventHandler SetBlockElectronicInvoiceEmailsCompleted {
-            add { ExchangeHandler(ref ae, value, true); }
-            remove { ExchangeHandler(ref ae, value, false); }
+            add { ExchangeHandler(ref setBlockElectronicInvoiceEmailsCompleted, value, true); }
+            remove { ExchangeHandler(ref setBlockElectronicInvoiceEmailsCompleted, value, false); }
         }
         
         /// <remarks/>
         public event SetUnlockBlackListEmailsCompletedEventHandler SetUnlockBlackListEmailsCompleted {
-            add { ExchangeHandler(ref af, value, true); }
-            remove { ExchangeHandler(ref af, value, false); }
+            add { ExchangeHandler(ref setUnlockBlackListEmailsCompleted, value, true); }
+            remove { ExchangeHandler(ref setUnlockBlackListEmailsCompleted, value, false); }
         }
         
         /// <remarks/>
         public event GetElectronicInvoiceLogsCompletedEventHandler GetElectronicInvoiceLogsCompleted {
-            add { ExchangeHandler(ref ag, value, true); }
-            remove { ExchangeHandler(ref ag, value, false); }
+            add { ExchangeHandler(ref getElectronicInvoiceLogsCompleted, value, true); }
+            remove { ExchangeHandler(ref getElectronicInvoiceLogsCompleted, value, false); }
         }
         
         /// <remarks/>
         public event GetElectronicInvoicesLegalStorageStatusCompletedEventHandler GetElectronicInvoicesLegalStorageStatusCompleted {
-            add { ExchangeHandler(ref ah, value, true); }
-            remove { ExchangeHandler(ref ah, value, false); }
+            add { ExchangeHandler(ref getElectronicInvoicesLegalStorageStatusCompleted, value, true); }
+            remove { ExchangeHandler(ref getElectronicInvoicesLegalStorageStatusCompleted, value, false); }
         }
         
         /// <remarks/>
         public event GetFileElectronicInvoiceCompletedEventHandler GetFileElectronicInvoiceCompleted {
-            add { ExchangeHandler(ref ai, value, true); }
-            remove { ExchangeHandler(ref ai, value, false); }
+            add { ExchangeHandler(ref getFileElectronicInvoiceCompleted, value, true); }
+            remove { ExchangeHandler(ref getFileElectronicInvoiceCompleted, value, false); }
         }
     }
 }

@@ -54,142 +54,141 @@ namespace WebService {
             // Every event below follows this pattern: add and remove go through the atomic helpers
             // on its own backing field, so each event keeps an independent handler list. Pointing
             // two events at one field would make both fire the same handlers.
-            add { CombineHandler(ref aj, value); }
-            remove { RemoveHandler(ref aj, value); }
+            add { CombineHandler(ref getFileElectronicInvoiceOutcomeCompleted, value); }
+            remove { RemoveHandler(ref getFileElectronicInvoiceOutcomeCompleted, value); }
         }
         
         /// <remarks/>
         public event GetElectronicInvoiceToPdfCompletedEventHandler GetElectronicInvoiceToPdfCompleted {
-            add { CombineHandler(ref ak, value); }
-            remove { RemoveHandler(ref ak, value); }
+            add { CombineHandler(ref getElectronicInvoiceToPdfCompleted, value); }
+            remove { RemoveHandler(ref getElectronicInvoiceToPdfCompleted, value); }
         }
         
         /// <remarks/>
         public event GetElectronicInvoicesLegalStorageRdVCompletedEventHandler GetElectronicInvoicesLegalStorageRdVCompleted {
-            add { CombineHandler(ref al, value); }
-            remove { RemoveHandler(ref al, value); }
+            add { CombineHandler(ref getElectronicInvoicesLegalStorageRdVCompleted, value); }
+            remove { RemoveHandler(ref getElectronicInvoicesLegalStorageRdVCompleted, value); }
         }
         
         /// <remarks/>
         public event GetElectronicInvoicesLegalStoragePdDCompletedEventHandler GetElectronicInvoicesLegalStoragePdDCompleted {
-            add { CombineHandler(ref am, value); }
-            remove { RemoveHandler(ref am, value); }
+            add { CombineHandler(ref getElectronicInvoicesLegalStoragePdDCompleted, value); }
+            remove { RemoveHandler(ref getElectronicInvoicesLegalStoragePdDCompleted, value); }
         }
         
         /// <remarks/>
         public event GetElectronicInvoiceLegalStorageParamsCompletedEventHandler GetElectronicInvoiceLegalStorageParamsCompleted {
-            add { CombineHandler(ref an, value); }
-            remove { RemoveHandler(ref an, value); }
+            add { CombineHandler(ref getElectronicInvoiceLegalStorageParamsCompleted, value); }
+            remove { RemoveHandler(ref getElectronicInvoiceLegalStorageParamsCompleted, value); }
         }
         
         /// <remarks/>
         public event SetFirmatarioCompletedEventHandler SetFirmatarioCompleted {
-            add { CombineHandler(ref ao, value); }
-            remove { RemoveHandler(ref ao, value); }
+            add { CombineHandler(ref setFirmatarioCompleted, value); }
+            remove { RemoveHandler(ref setFirmatarioCompleted, value); }
         }
         
         /// <remarks/>
         public event GetSoggettiFirmatarioFatturaPACompletedEventHandler GetSoggettiFirmatarioFatturaPACompleted {
-            add { CombineHandler(ref ap, value); }
-            remove { RemoveHandler(ref ap, value); }
+            add { CombineHandler(ref getSoggettiFirmatarioFatturaPACompleted, value); }
+            remove { RemoveHandler(ref getSoggettiFirmatarioFatturaPACompleted, value); }
         }
         
         /// <remarks/>
         public event PutSoggettiFirmatarioFatturaPACompletedEventHandler PutSoggettiFirmatarioFatturaPACompleted {
-            add { CombineHandler(ref aq, value); }
-            remove { RemoveHandler(ref aq, value); }
+            add { CombineHandler(ref putSoggettiFirmatarioFatturaPACompleted, value); }
+            remove { RemoveHandler(ref putSoggettiFirmatarioFatturaPACompleted, value); }
         }
         
         /// <remarks/>
         public event DeleteSoggettoFirmatarioFatturaPACompletedEventHandler DeleteSoggettoFirmatarioFatturaPACompleted {
-            add { CombineHandler(ref ar, value); }
-            remove { RemoveHandler(ref ar, value); }
+            add { CombineHandler(ref deleteSoggettoFirmatarioFatturaPACompleted, value); }
+            remove { RemoveHandler(ref deleteSoggettoFirmatarioFatturaPACompleted, value); }
         }
         
         /// <remarks/>
         public event GetParametriServizioSdCCompletedEventHandler GetParametriServizioSdCCompleted {
-            // This event uses field at, while the others advance one letter at a time; keep each
-            // event's add and remove on the same field when editing.
-            add { CombineHandler(ref at, value); }
-            remove { RemoveHandler(ref at, value); }
+            // Keep this event's add and remove on its own operation's field when editing.
+            add { CombineHandler(ref getParametriServizioSdCCompleted, value); }
+            remove { RemoveHandler(ref getParametriServizioSdCCompleted, value); }
         }
         
         /// <remarks/>
         public event GetTipologieFatturaPACompletedEventHandler GetTipologieFatturaPACompleted {
-            add { CombineHandler(ref au, value); }
-            remove { RemoveHandler(ref au, value); }
+            add { CombineHandler(ref getTipologieFatturaPACompleted, value); }
+            remove { RemoveHandler(ref getTipologieFatturaPACompleted, value); }
         }
         
         /// <remarks/>
         public event GetCodiciUfficioAccreditatiCompletedEventHandler GetCodiciUfficioAccreditatiCompleted {
-            add { CombineHandler(ref av, value); }
-            remove { RemoveHandler(ref av, value); }
+            add { CombineHandler(ref getCodiciUfficioAccreditatiCompleted, value); }
+            remove { RemoveHandler(ref getCodiciUfficioAccreditatiCompleted, value); }
         }
         
         /// <remarks/>
         public event GetFolderS3StorageReplicaCompletedEventHandler GetFolderS3StorageReplicaCompleted {
-            add { CombineHandler(ref aw, value); }
-            remove { RemoveHandler(ref aw, value); }
+            add { CombineHandler(ref getFolderS3StorageReplicaCompleted, value); }
+            remove { RemoveHandler(ref getFolderS3StorageReplicaCompleted, value); }
         }
         
         /// <remarks/>
         public event GetRecipientCodeChecklistsCompletedEventHandler GetRecipientCodeChecklistsCompleted {
-            add { CombineHandler(ref ax, value); }
-            remove { RemoveHandler(ref ax, value); }
+            add { CombineHandler(ref getRecipientCodeChecklistsCompleted, value); }
+            remove { RemoveHandler(ref getRecipientCodeChecklistsCompleted, value); }
         }
         
         /// <remarks/>
         public event GetElectronicInvoicesWithoutCoworkerCompletedEventHandler GetElectronicInvoicesWithoutCoworkerCompleted {
-            add { CombineHandler(ref ay, value); }
-            remove { RemoveHandler(ref ay, value); }
+            add { CombineHandler(ref getElectronicInvoicesWithoutCoworkerCompleted, value); }
+            remove { RemoveHandler(ref getElectronicInvoicesWithoutCoworkerCompleted, value); }
         }
         
         /// <remarks/>
         public event SetCoworkerIdForInvoiceCompletedEventHandler SetCoworkerIdForInvoiceCompleted {
-            add { CombineHandler(ref az, value); }
-            remove { RemoveHandler(ref az, value); }
+            add { CombineHandler(ref setCoworkerIdForInvoiceCompleted, value); }
+            remove { RemoveHandler(ref setCoworkerIdForInvoiceCompleted, value); }
         }
         
         /// <remarks/>
         public event GetEmailBlackListCompletedEventHandler GetEmailBlackListCompleted {
-            add { CombineHandler(ref ba, value); }
-            remove { RemoveHandler(ref ba, value); }
+            add { CombineHandler(ref getEmailBlackListCompleted, value); }
+            remove { RemoveHandler(ref getEmailBlackListCompleted, value); }
         }
         
         /// <remarks/>
         public event SetEmailBlackListCompletedEventHandler SetEmailBlackListCompleted {
-            add { CombineHandler(ref bb, value); }
-            remove { RemoveHandler(ref bb, value); }
+            add { CombineHandler(ref setEmailBlackListCompleted, value); }
+            remove { RemoveHandler(ref setEmailBlackListCompleted, value); }
         }
         
         /// <remarks/>
         public event DeleteEmailBlackListCompletedEventHandler DeleteEmailBlackListCompleted {
-            add { CombineHandler(ref bc, value); }
-            remove { RemoveHandler(ref bc, value); }
+            add { CombineHandler(ref deleteEmailBlackListCompleted, value); }
+            remove { RemoveHandler(ref deleteEmailBlackListCompleted, value); }
         }
         
         /// <remarks/>
         public event GetAuthorizationAccountingNotesCompletedEventHandler GetAuthorizationAccountingNotesCompleted {
-            add { CombineHandler(ref bd, value); }
-            remove { RemoveHandler(ref bd, value); }
+            add { CombineHandler(ref getAuthorizationAccountingNotesCompleted, value); }
+            remove { RemoveHandler(ref getAuthorizationAccountingNotesCompleted, value); }
         }
         
         /// <remarks/>
         public event GetConfigurationAccountingNotesCompletedEventHandler GetConfigurationAccountingNotesCompleted {
-            add { CombineHandler(ref be, value); }
-            remove { RemoveHandler(ref be, value); }
+            add { CombineHandler(ref getConfigurationAccountingNotesCompleted, value); }
+            remove { RemoveHandler(ref getConfigurationAccountingNotesCompleted, value); }
         }
         
         /// <remarks/>
         public event SetConfigurationAccountingNotesCompletedEventHandler SetConfigurationAccountingNotesCompleted {
-            add { CombineHandler(ref bf, value); }
-            remove { RemoveHandler(ref bf, value); }
+            add { CombineHandler(ref setConfigurationAccountingNotesCompleted, value); }
+            remove { RemoveHandler(ref setConfigurationAccountingNotesCompleted, value); }
         }
         
         /// <remarks/>
         public event SetActiveInvoiceAccountingNotesCompletedEventHandler SetActiveInvoiceAccountingNotesCompleted {
-            add { CombineHandler(ref bg, value); }
-            remove { RemoveHandler(ref bg, value); }
+            add { CombineHandler(ref setActiveInvoiceAccountingNotesCompleted, value); }
+            remove { RemoveHandler(ref setActiveInvoiceAccountingNotesCompleted, value); }
         }
     }
 }

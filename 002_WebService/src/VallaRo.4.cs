@@ -15,7 +15,7 @@ namespace WebService {
                 // Delegate combination builds a new invocation list and assigns it back rather
                 // than changing the old one. A raise already in progress keeps calling the list it
                 // started with.
-                this.bh += value;
+                this.setAttachmentCompleted += value;
             }
             // Removing a handler that was never added leaves the list unchanged, and so does
             // removing null. If the handler was added more than once, one remove takes out only
@@ -23,17 +23,17 @@ namespace WebService {
             remove {
                 // When the last handler is removed, the field becomes null again. Any code that
                 // raises the event must handle the case where nobody is subscribed.
-                this.bh -= value;
+                this.setAttachmentCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event UpdateAttachmentDescriptionCompletedEventHandler UpdateAttachmentDescriptionCompleted {
             add {
-                this.bi += value;
+                this.updateAttachmentDescriptionCompleted += value;
             }
             remove {
-                this.bi -= value;
+                this.updateAttachmentDescriptionCompleted -= value;
             }
         }
         
@@ -42,50 +42,50 @@ namespace WebService {
             add {
                 // Listing results arrive only through this event. A caller that starts the list
                 // operation without subscribing first receives no result.
-                this.bj += value;
+                this.getListAttachmentsCompleted += value;
             }
             remove {
-                this.bj -= value;
+                this.getListAttachmentsCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event GetFileAttachmentCompletedEventHandler GetFileAttachmentCompleted {
             add {
-                this.bk += value;
+                this.getFileAttachmentCompleted += value;
             }
             remove {
-                this.bk -= value;
+                this.getFileAttachmentCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event DeleteFileAttachmentCompletedEventHandler DeleteFileAttachmentCompleted {
             add {
-                this.bl += value;
+                this.deleteFileAttachmentCompleted += value;
             }
             remove {
-                this.bl -= value;
+                this.deleteFileAttachmentCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event SetElectronicInvoiceTotalCompletedEventHandler SetElectronicInvoiceTotalCompleted {
             add {
-                this.bm += value;
+                this.setElectronicInvoiceTotalCompleted += value;
             }
             remove {
-                this.bm -= value;
+                this.setElectronicInvoiceTotalCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event GetLegalStorageSdcParamCompletedEventHandler GetLegalStorageSdcParamCompleted {
             add {
-                this.bn += value;
+                this.getLegalStorageSdcParamCompleted += value;
             }
             remove {
-                this.bn -= value;
+                this.getLegalStorageSdcParamCompleted -= value;
             }
         }
         
@@ -95,100 +95,100 @@ namespace WebService {
                 // The lock obtained here is released by a separate operation whose completion is
                 // reported through ReleaseLegalStoragePdvLockCompleted. The two completions are
                 // independent events with separate handler lists.
-                this.bo += value;
+                this.obtainLegalStoragePdvLockCompleted += value;
             }
             remove {
-                this.bo -= value;
+                this.obtainLegalStoragePdvLockCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event ReleaseLegalStoragePdvLockCompletedEventHandler ReleaseLegalStoragePdvLockCompleted {
             add {
-                this.bp += value;
+                this.releaseLegalStoragePdvLockCompleted += value;
             }
             remove {
-                this.bp -= value;
+                this.releaseLegalStoragePdvLockCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event SetRequestLegalStoragePddCompletedEventHandler SetRequestLegalStoragePddCompleted {
             add {
-                this.bq += value;
+                this.setRequestLegalStoragePddCompleted += value;
             }
             remove {
-                this.bq -= value;
+                this.setRequestLegalStoragePddCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event GetRequestLegalStoragePddHistoryCompletedEventHandler GetRequestLegalStoragePddHistoryCompleted {
             add {
-                this.br += value;
+                this.getRequestLegalStoragePddHistoryCompleted += value;
             }
             remove {
-                this.br -= value;
+                this.getRequestLegalStoragePddHistoryCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event SetStatusRequestLegalStorageCompletedEventHandler SetStatusRequestLegalStorageCompleted {
             add {
-                this.bs += value;
+                this.setStatusRequestLegalStorageCompleted += value;
             }
             remove {
-                this.bs -= value;
+                this.setStatusRequestLegalStorageCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event GetElectronicInvoiceLegalStorageCountersCompletedEventHandler GetElectronicInvoiceLegalStorageCountersCompleted {
             add {
-                this.bt += value;
+                this.getElectronicInvoiceLegalStorageCountersCompleted += value;
             }
             remove {
-                this.bt -= value;
+                this.getElectronicInvoiceLegalStorageCountersCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event GetServiceDeactivationStatusCompletedEventHandler GetServiceDeactivationStatusCompleted {
             add {
-                this.bu += value;
+                this.getServiceDeactivationStatusCompleted += value;
             }
             remove {
-                this.bu -= value;
+                this.getServiceDeactivationStatusCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event GetNomeFileZipFatturaPACompletedEventHandler GetNomeFileZipFatturaPACompleted {
             add {
-                this.bv += value;
+                this.getNomeFileZipFatturaPACompleted += value;
             }
             remove {
-                this.bv -= value;
+                this.getNomeFileZipFatturaPACompleted -= value;
             }
         }
         
         /// <remarks/>
         public event UploadFileFatturaPACompletedEventHandler UploadFileFatturaPACompleted {
             add {
-                this.bw += value;
+                this.uploadFileFatturaPACompleted += value;
             }
             remove {
-                this.bw -= value;
+                this.uploadFileFatturaPACompleted -= value;
             }
         }
         
         /// <remarks/>
         public event GetIdUnivocoFatturaPACompletedEventHandler GetIdUnivocoFatturaPACompleted {
             add {
-                this.bx += value;
+                this.getIdUnivocoFatturaPACompleted += value;
             }
             remove {
-                this.bx -= value;
+                this.getIdUnivocoFatturaPACompleted -= value;
             }
         }
         
@@ -197,50 +197,50 @@ namespace WebService {
             add {
                 // This send event and InvioSdiParamFatturaPACompleted below use separate fields. A
                 // handler on one is not called when the other operation completes.
-                this.bz += value;
+                this.invioSdiFatturaPACompleted += value;
             }
             remove {
-                this.bz -= value;
+                this.invioSdiFatturaPACompleted -= value;
             }
         }
         
         /// <remarks/>
         public event InvioSdiParamFatturaPACompletedEventHandler InvioSdiParamFatturaPACompleted {
             add {
-                this.ca += value;
+                this.invioSdiParamFatturaPACompleted += value;
             }
             remove {
-                this.ca -= value;
+                this.invioSdiParamFatturaPACompleted -= value;
             }
         }
         
         /// <remarks/>
         public event EsitoInvioSdiFatturaPACompletedEventHandler EsitoInvioSdiFatturaPACompleted {
             add {
-                this.cb += value;
+                this.esitoInvioSdiFatturaPACompleted += value;
             }
             remove {
-                this.cb -= value;
+                this.esitoInvioSdiFatturaPACompleted -= value;
             }
         }
         
         /// <remarks/>
         public event SetProcessoPdVAttivoCompletedEventHandler SetProcessoPdVAttivoCompleted {
             add {
-                this.cc += value;
+                this.setProcessoPdVAttivoCompleted += value;
             }
             remove {
-                this.cc -= value;
+                this.setProcessoPdVAttivoCompleted -= value;
             }
         }
         
         /// <remarks/>
         public event GetProcessoPdVAttivoCompletedEventHandler GetProcessoPdVAttivoCompleted {
             add {
-                this.cd += value;
+                this.getProcessoPdVAttivoCompleted += value;
             }
             remove {
-                this.cd -= value;
+                this.getProcessoPdVAttivoCompleted -= value;
             }
         }
         
@@ -250,20 +250,20 @@ namespace WebService {
                 // Handlers stay attached until removed, so a long-lived client keeps every
                 // subscriber reachable. Remove handlers when they are no longer needed so that
                 // objects they reference can be collected.
-                this.ce += value;
+                this.setPacchettoDiVersamentoFatturaPACompleted += value;
             }
             remove {
-                this.ce -= value;
+                this.setPacchettoDiVersamentoFatturaPACompleted -= value;
             }
         }
         
         /// <remarks/>
         public event SetLegalStoragePdVCompletedEventHandler SetLegalStoragePdVCompleted {
             add {
-                this.cf += value;
+                this.setLegalStoragePdVCompleted += value;
             }
             remove {
-                this.cf -= value;
+                this.setLegalStoragePdVCompleted -= value;
             }
         }
     }

@@ -109,12 +109,12 @@ namespace WebService {
         /// result and any error are dropped without notice.
         /// </summary>
         private void OnGetListElectronicInvoicesEmailOperationCompleted(object arg) {
-            if ((this.GetListElectronicInvoicesEmailCompleted != null)) {
+            if ((this.getListElectronicInvoicesEmailCompleted != null)) {
                 // The event args carry the results array, the error, the cancelled flag and the
                 // userState given to the Async call. Handlers should check Error and Cancelled
                 // before reading the result.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetListElectronicInvoicesEmailCompleted(this, new GetListElectronicInvoicesEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getListElectronicInvoicesEmailCompleted(this, new GetListElectronicInvoicesEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -145,6 +145,22 @@ namespace WebService {
             // Also passes a null userState, so overlapping calls cannot be told apart in the
             // Completed handler.
             this.GetAuthorizationSendEmailAsync(paramAuth, null);
+        }
+        
+        /// <remarks/>
+        public void GetAuthorizationSendEmailAsync(Auth paramAuth, object userState) {
+            if ((this.GetAuthorizationSendEmailOperationCompleted == null)) {
+                this.GetAuthorizationSendEmailOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetAuthorizationSendEmailOperationCompleted);
+            }
+            this.InvokeAsync("GetAuthorizationSendEmail", new object[] {
+                        paramAuth}, this.GetAuthorizationSendEmailOperationCompleted, userState);
+        }
+        
+        private void OnGetAuthorizationSendEmailOperationCompleted(object arg) {
+            if ((this.getAuthorizationSendEmailCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getAuthorizationSendEmailCompleted(this, new GetAuthorizationSendEmailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

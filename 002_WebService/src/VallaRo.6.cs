@@ -72,14 +72,14 @@ namespace WebService {
         private void OnGetCodiciUfficioAccreditatiOperationCompleted(object arg) {
             // When this member is null, the completion is dropped, including any Error, so a
             // failed Async call raises nothing.
-            if ((this.av != null)) {
+            if ((this.getCodiciUfficioAccreditatiCompleted != null)) {
                 // The cast cannot fail here because this method is passed only to InvokeAsync,
                 // which hands back InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The whole Results array is forwarded, and its first element is the
                 // CodiciUfficioResponse. Error, Cancelled and UserState pass through unchanged so
                 // the receiver can tell a failed or cancelled call from a result.
-                this.av(this, new GetCodiciUfficioAccreditatiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCodiciUfficioAccreditatiCompleted(this, new GetCodiciUfficioAccreditatiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -128,9 +128,9 @@ namespace WebService {
         private void OnGetFolderS3StorageReplicaOperationCompleted(object arg) {
             // A null member here means the folder result and any Error are discarded without
             // notice.
-            if ((this.aw != null)) {
+            if ((this.getFolderS3StorageReplicaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aw(this, new GetFolderS3StorageReplicaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFolderS3StorageReplicaCompleted(this, new GetFolderS3StorageReplicaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -174,9 +174,9 @@ namespace WebService {
         
         private void OnGetRecipientCodeChecklistsOperationCompleted(object arg) {
             // A null member here discards the checklist result and any Error.
-            if ((this.ax != null)) {
+            if ((this.getRecipientCodeChecklistsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ax(this, new GetRecipientCodeChecklistsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getRecipientCodeChecklistsCompleted(this, new GetRecipientCodeChecklistsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -223,9 +223,9 @@ namespace WebService {
         
         private void OnGetElectronicInvoicesWithoutCoworkerOperationCompleted(object arg) {
             // A null member here drops the result and any Error of the invoice query.
-            if ((this.ay != null)) {
+            if ((this.getElectronicInvoicesWithoutCoworkerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ay(this, new GetElectronicInvoicesWithoutCoworkerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getElectronicInvoicesWithoutCoworkerCompleted(this, new GetElectronicInvoicesWithoutCoworkerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -273,9 +273,9 @@ namespace WebService {
         private void OnSetCoworkerIdForInvoiceOperationCompleted(object arg) {
             // A null member here leaves a failed assignment unreported, because Error is discarded
             // along with the result.
-            if ((this.az != null)) {
+            if ((this.setCoworkerIdForInvoiceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.az(this, new SetCoworkerIdForInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setCoworkerIdForInvoiceCompleted(this, new SetCoworkerIdForInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -321,9 +321,9 @@ namespace WebService {
         
         private void OnGetEmailBlackListOperationCompleted(object arg) {
             // A null member here discards the blacklist result and any Error.
-            if ((this.ba != null)) {
+            if ((this.getEmailBlackListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ba(this, new GetEmailBlackListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getEmailBlackListCompleted(this, new GetEmailBlackListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -369,9 +369,9 @@ namespace WebService {
         
         private void OnSetEmailBlackListOperationCompleted(object arg) {
             // A null member here leaves a failed write unreported.
-            if ((this.bb != null)) {
+            if ((this.setEmailBlackListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bb(this, new SetEmailBlackListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setEmailBlackListCompleted(this, new SetEmailBlackListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -417,9 +417,9 @@ namespace WebService {
         
         private void OnDeleteEmailBlackListOperationCompleted(object arg) {
             // A null member here discards the delete outcome and any Error.
-            if ((this.bc != null)) {
+            if ((this.deleteEmailBlackListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bc(this, new DeleteEmailBlackListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteEmailBlackListCompleted(this, new DeleteEmailBlackListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -465,9 +465,9 @@ namespace WebService {
         
         private void OnGetAuthorizationAccountingNotesOperationCompleted(object arg) {
             // A null member here drops the permission result and any Error.
-            if ((this.bd != null)) {
+            if ((this.getAuthorizationAccountingNotesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bd(this, new GetAuthorizationAccountingNotesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAuthorizationAccountingNotesCompleted(this, new GetAuthorizationAccountingNotesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -514,9 +514,9 @@ namespace WebService {
         
         private void OnGetConfigurationAccountingNotesOperationCompleted(object arg) {
             // A null member here discards the configuration result and any Error.
-            if ((this.be != null)) {
+            if ((this.getConfigurationAccountingNotesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.be(this, new GetConfigurationAccountingNotesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getConfigurationAccountingNotesCompleted(this, new GetConfigurationAccountingNotesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -564,9 +564,9 @@ namespace WebService {
         
         private void OnSetConfigurationAccountingNotesOperationCompleted(object arg) {
             // A null member here leaves a failed configuration write unreported.
-            if ((this.bf != null)) {
+            if ((this.setConfigurationAccountingNotesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bf(this, new SetConfigurationAccountingNotesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setConfigurationAccountingNotesCompleted(this, new SetConfigurationAccountingNotesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -613,9 +613,9 @@ namespace WebService {
         
         private void OnSetActiveInvoiceAccountingNotesOperationCompleted(object arg) {
             // A null member here discards the outcome and any Error of this write.
-            if ((this.bg != null)) {
+            if ((this.setActiveInvoiceAccountingNotesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bg(this, new SetActiveInvoiceAccountingNotesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setActiveInvoiceAccountingNotesCompleted(this, new SetActiveInvoiceAccountingNotesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -8,6 +8,52 @@ namespace WebService {
     
     public partial class VallaRo : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetElectronicInvoiceOutcomes", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public ElectronicInvoiceOutcomeResponse GetElectronicInvoiceOutcomes(Auth paramAuth, ElectronicInvoiceOutcomeFilter paramFilter) {
+            object[] results = this.Invoke("GetElectronicInvoiceOutcomes", new object[] {
+                        paramAuth,
+                        paramFilter});
+            return ((ElectronicInvoiceOutcomeResponse)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginGetElectronicInvoiceOutcomes(Auth paramAuth, ElectronicInvoiceOutcomeFilter paramFilter, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetElectronicInvoiceOutcomes", new object[] {
+                        paramAuth,
+                        paramFilter}, callback, asyncState);
+        }
+        
+        public ElectronicInvoiceOutcomeResponse EndGetElectronicInvoiceOutcomes(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((ElectronicInvoiceOutcomeResponse)(results[0]));
+        }
+        
+        public void GetElectronicInvoiceOutcomesAsync(Auth paramAuth, ElectronicInvoiceOutcomeFilter paramFilter) {
+            this.GetElectronicInvoiceOutcomesAsync(paramAuth, paramFilter, null);
+        }
+        
+        public void GetElectronicInvoiceOutcomesAsync(Auth paramAuth, ElectronicInvoiceOutcomeFilter paramFilter, object userState) {
+            if ((this.GetElectronicInvoiceOutcomesOperationCompleted == null)) {
+                this.GetElectronicInvoiceOutcomesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetElectronicInvoiceOutcomesOperationCompleted);
+            }
+            this.InvokeAsync("GetElectronicInvoiceOutcomes", new object[] {
+                        paramAuth,
+                        paramFilter}, this.GetElectronicInvoiceOutcomesOperationCompleted, userState);
+        }
+        
+        private void OnGetElectronicInvoiceOutcomesOperationCompleted(object arg) {
+            if ((this.getElectronicInvoiceOutcomesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.getElectronicInvoiceOutcomesCompleted(this, new GetElectronicInvoiceOutcomesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetElectronicInvoiceLegalStorageCounters", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public GenericStandardResponseOfListOfLegalStorageCounters GetElectronicInvoiceLegalStorageCounters(Auth paramAuth) {
+            object[] results = this.Invoke("GetElectronicInvoiceLegalStorageCounters", new object[] {
+                        paramAuth});
+            return ((GenericStandardResponseOfListOfLegalStorageCounters)(results[0]));
+        }
+        
         public System.IAsyncResult BeginGetElectronicInvoiceLegalStorageCounters(Auth paramAuth, System.AsyncCallback callback, object asyncState) {
             // The operation name is how the framework finds the serialization details. It looks up
             // a method with this exact name on the client type, and that method carries the SOAP
@@ -49,13 +95,13 @@ namespace WebService {
         }
         
         private void OnGetElectronicInvoiceLegalStorageCountersOperationCompleted(object arg) {
-            // When bt is null, the completed call stops here. Its result, its Error and its
+            // When no handler is subscribed, the completed call stops here. Its result, its Error and its
             // Cancelled flag reach no caller.
-            if ((this.bt != null)) {
+            if ((this.getElectronicInvoiceLegalStorageCountersCompleted != null)) {
                 // InvokeAsync always hands this callback an InvokeCompletedEventArgs, which is
                 // what makes this cast hold.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bt(this, new GetElectronicInvoiceLegalStorageCountersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getElectronicInvoiceLegalStorageCountersCompleted(this, new GetElectronicInvoiceLegalStorageCountersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -100,9 +146,9 @@ namespace WebService {
         }
         
         private void OnGetServiceDeactivationStatusOperationCompleted(object arg) {
-            if ((this.bu != null)) {
+            if ((this.getServiceDeactivationStatusCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bu(this, new GetServiceDeactivationStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getServiceDeactivationStatusCompleted(this, new GetServiceDeactivationStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -143,9 +189,9 @@ namespace WebService {
         }
         
         private void OnGetNomeFileZipFatturaPAOperationCompleted(object arg) {
-            if ((this.bv != null)) {
+            if ((this.getNomeFileZipFatturaPACompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bv(this, new GetNomeFileZipFatturaPACompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getNomeFileZipFatturaPACompleted(this, new GetNomeFileZipFatturaPACompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -202,9 +248,9 @@ namespace WebService {
         }
         
         private void OnUploadFileFatturaPAOperationCompleted(object arg) {
-            if ((this.bw != null)) {
+            if ((this.uploadFileFatturaPACompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bw(this, new UploadFileFatturaPACompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.uploadFileFatturaPACompleted(this, new UploadFileFatturaPACompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -251,9 +297,9 @@ namespace WebService {
         }
         
         private void OnGetIdUnivocoFatturaPAOperationCompleted(object arg) {
-            if ((this.bx != null)) {
+            if ((this.getIdUnivocoFatturaPACompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bx(this, new GetIdUnivocoFatturaPACompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getIdUnivocoFatturaPACompleted(this, new GetIdUnivocoFatturaPACompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -312,9 +358,9 @@ namespace WebService {
         }
         
         private void OnInvioSdiFatturaPAOperationCompleted(object arg) {
-            if ((this.bz != null)) {
+            if ((this.invioSdiFatturaPACompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bz(this, new InvioSdiFatturaPACompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.invioSdiFatturaPACompleted(this, new InvioSdiFatturaPACompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -359,9 +405,9 @@ namespace WebService {
         }
         
         private void OnInvioSdiParamFatturaPAOperationCompleted(object arg) {
-            if ((this.ca != null)) {
+            if ((this.invioSdiParamFatturaPACompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ca(this, new InvioSdiParamFatturaPACompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.invioSdiParamFatturaPACompleted(this, new InvioSdiParamFatturaPACompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -407,9 +453,9 @@ namespace WebService {
         }
         
         private void OnEsitoInvioSdiFatturaPAOperationCompleted(object arg) {
-            if ((this.cb != null)) {
+            if ((this.esitoInvioSdiFatturaPACompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cb(this, new EsitoInvioSdiFatturaPACompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.esitoInvioSdiFatturaPACompleted(this, new EsitoInvioSdiFatturaPACompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -473,9 +519,9 @@ namespace WebService {
         }
         
         private void OnSetProcessoPdVAttivoOperationCompleted(object arg) {
-            if ((this.cc != null)) {
+            if ((this.setProcessoPdVAttivoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cc(this, new SetProcessoPdVAttivoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setProcessoPdVAttivoCompleted(this, new SetProcessoPdVAttivoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -526,9 +572,9 @@ namespace WebService {
         }
         
         private void OnGetProcessoPdVAttivoOperationCompleted(object arg) {
-            if ((this.cd != null)) {
+            if ((this.getProcessoPdVAttivoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cd(this, new GetProcessoPdVAttivoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProcessoPdVAttivoCompleted(this, new GetProcessoPdVAttivoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
