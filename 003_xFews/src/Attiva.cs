@@ -1,6 +1,6 @@
 using System;
 using System.IO;
-using xFe_ws.com.lanvanixondemand.testfe;
+using WebService;
 
 namespace xFe_ws
 {
@@ -95,7 +95,7 @@ namespace xFe_ws
                 DataCreazione[i] = outcome.ElectronicInvoiceOutcomes[i].DataCreazione.ToString();
                 Int64 IntIdSdiEsito = outcome.ElectronicInvoiceOutcomes[i].IdSdiEsito;
                 IdSdiEsito[i] = outcome.ElectronicInvoiceOutcomes[i].IdSdiEsito.ToString();
-                TipoMessaggioSDI EnuTipoMessaggio = outcome.ElectronicInvoiceOutcomes[i].TipoMessaggio;
+                SdiTipoNotificaAR EnuTipoMessaggio = outcome.ElectronicInvoiceOutcomes[i].TipoMessaggio;
                 // Enum values are returned by member name, not numeric value.
                 TipoMessaggio[i] = outcome.ElectronicInvoiceOutcomes[i].TipoMessaggio.ToString();
                 if (outcome.ElectronicInvoiceOutcomes[i].DescrizioneMessaggio != null)
@@ -120,7 +120,7 @@ namespace xFe_ws
                     DataRdV[i] = outcome.ElectronicInvoiceOutcomes[i].DataRdV.ToString();
                 if (outcome.ElectronicInvoiceOutcomes[i].DataPdA != null)
                     DataPdA[i] = outcome.ElectronicInvoiceOutcomes[i].DataPdA.ToString();
-                StatoArchiviazione EnuStatoConservazione = outcome.ElectronicInvoiceOutcomes[i].StatoConservazione;
+                StatoArchiviazioneEnum EnuStatoConservazione = outcome.ElectronicInvoiceOutcomes[i].StatoConservazione;
                 StatoConservazione[i] = outcome.ElectronicInvoiceOutcomes[i].StatoConservazione.ToString();
             }
             return outcome.ElectronicInvoiceOutcomes.Length;
