@@ -588,7 +588,7 @@ namespace XMail_sender
                     {
                         // SmtpServer is a static setting shared across the process, so it is set
                         // right before each send.
-                        WebMail.SmtpMail.SmtpServer = rowSmtp["xmailSMTPServer"].ToString() + ":" + rowSmtp["xmailSMTPPort"].ToString();
+                        WebMail.SmtpMail.SmtpServer = rowSmtp["xmailSMTPServer"].ToString();
                         WriteLog("        AVVIO - INVIO ATTRAVERSO SMTP");
                         WebMail.SmtpMail.Send(dotNetMessageLibero);
                         WriteLog("        FINE - INVIO ATTRAVERSO SMTP");
