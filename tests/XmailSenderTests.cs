@@ -28,9 +28,14 @@ public class XmailSenderTests
         foreach (string file in Directory.GetFiles(MailDir)) File.Delete(file);
     }
 
+    static OdbcConnection Connection()
+    {
+        return new OdbcConnection("Dsn=" + Dsn + ";uid=DBA;pwd=<DB_PASSWORD>");
+    }
+
     static void Exec(string sql, params object[] values)
     {
-        using (OdbcConnection conn = new OdbcConnection("Dsn=" + Dsn + ";uid=DBA;pwd=<DB_PASSWORD>"))
+        using (OdbcConnection conn = Connection())
         using (OdbcCommand cmd = new OdbcCommand(sql, conn))
         {
             foreach (object value in values) cmd.Parameters.AddWithValue("p" + cmd.Parameters.Count, value ?? DBNull.Value);
@@ -57,7 +62,7 @@ public class XmailSenderTests
     /// <summary>mailSent and isProcessing of the row, e.g. "10" once sent.</summary>
     static string Flags(string id)
     {
-        using (OdbcConnection conn = new OdbcConnection("Dsn=" + Dsn + ";uid=DBA;pwd=<DB_PASSWORD>"))
+        using (OdbcConnection conn = Connection())
         using (OdbcCommand cmd = new OdbcCommand("SELECT CONCAT(mailSent, isProcessing) FROM XM_mail_t WHERE mailTId = ?", conn))
         {
             cmd.Parameters.AddWithValue("p0", id);
