@@ -2,7 +2,7 @@
 # Starts the stand-ins that the tests and the example use, each only if its port is not open yet:
 # the private MariaDB standing for the SQL Anywhere company database (3407), the relay in front
 # of it that the DSN xplus2005 of stubs/odbc.ini reaches (3406), the SMTP sink (2525 and 465)
-# and, if present, the SOAP stub (8731). All their state lives in /tmp/einvoicing-stubs.
+# and the SOAP stub (8731). All their state lives in /tmp/einvoicing-stubs.
 # Any SQL files given as arguments (e.g. stubs/sample_mail.sql) are then loaded into the database.
 set -euo pipefail
 cd "$(dirname "$0")/.."
@@ -41,9 +41,5 @@ for sql in "$@"; do "${SQL[@]}" xplus <"$sql"; done
 start relay 3406 python3 stubs/sqlany_relay.py 3406 3407
 start smtp 2525 /usr/bin/python3 stubs/smtp_sink.py "$RUN/mail" 2525 465
 wait_up 465
-soap="no stubs/soap_stub.py"
-if [ -f stubs/soap_stub.py ]; then
-    start soap 8731 python3 stubs/soap_stub.py 8731
-    soap="8731 pid $(cat "$RUN/soap.pid" 2>/dev/null || echo ?)"
-fi
-echo "stubs: mariadb 3407 pid $(cat "$RUN/mariadb.pid"), relay 3406 pid $(cat "$RUN/relay.pid"), smtp 2525+465 pid $(cat "$RUN/smtp.pid"), soap $soap"
+start soap 8731 python3 stubs/soap_stub.py 8731
+echo "stubs: mariadb 3407 pid $(cat "$RUN/mariadb.pid"), relay 3406 pid $(cat "$RUN/relay.pid"), smtp 2525+465 pid $(cat "$RUN/smtp.pid"), soap 8731 pid $(cat "$RUN/soap.pid")"
