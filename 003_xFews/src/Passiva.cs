@@ -39,10 +39,12 @@ namespace xFe_ws
                 // Output is the input path with ".pdf" appended, e.g. "a.b64" becomes "a.b64.pdf";
                 // an existing file there is overwritten.
                 FileInfo fi = new FileInfo(fs_path_file + ".pdf");
-                FileStream stream = fi.Open(FileMode.Create, FileAccess.Write);
-                stream.Write(arrByteFile, 0, arrByteFile.Length);
-                stream.Flush();
-                stream.Close();
+                using (FileStream stream = fi.Open(FileMode.Create, FileAccess.Write))
+                {
+                    stream.Write(arrByteFile, 0, arrByteFile.Length);
+                    stream.Flush();
+                    stream.Close();
+                }
                 // The source is deleted only after the write completes; if the write fails, the
                 // source file stays in place.
                 File.Delete(fs_path_file);
