@@ -35,6 +35,8 @@ public class DBUtilTests
             Assert.Equal("1234.50000", DBUtil.normDecimal(1234.5m));
             Assert.Equal("3.50000", DBUtil.normDecimal("3.5"));
             Assert.Equal("0.00000", DBUtil.normDecimal(""));
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            Assert.Equal("3.50000", DBUtil.normDecimal("3.5"));
         }
         finally
         {
@@ -44,5 +46,14 @@ public class DBUtilTests
         Assert.Equal("0", DBUtil.normIntero(0.2));
         Assert.Equal("123", DBUtil.normIntero("-12a3"));
         Assert.Equal("0", DBUtil.normIntero("abc"));
+    }
+
+    /// <summary>Needs the DSN xplus2005 of stubs/odbc.ini, the one the mail sender tests use too.</summary>
+    [Fact]
+    public void ConnectionsTakeTheCallersCredentialsAndFailuresReachTheCaller()
+    {
+        DBUtil.p_azienda = "xplus2005";
+        Assert.Equal("Dsn=xplus2005;uid=user;pwd=secret", DBUtil.GetOdbcConnection("user", "secret").ConnectionString);
+        Assert.Throws<System.Data.Odbc.OdbcException>(() => DBUtil.FillDataTable("SELECT * FROM XM_missing"));
     }
 }

@@ -140,20 +140,20 @@ public class XmailSenderTests
 public class XmailRulesTests
 {
     [Fact]
-    public void ContentToAlternateViewLinksOnlyUppercaseInlineImages()
+    public void ContentToAlternateViewLinksInlineImagesOfEitherCase()
     {
-        string html = "<p><IMG src=\"http://example.test/logo.png\"><IMG src=\"data:image/png;base64,iVBORw0KGgo=\">"
+        string html = "<p style=\"color: red\"><IMG src=\"http://example.test/logo.png\"><IMG src=\"data:image/png;base64,iVBORw0KGgo=\" style=\"border: 0\">"
             + "<img src=\"data:image/gif;base64,R0lGODlh\"></p>";
 
         AlternateView view = Logic.ContentToAlternateView(html);
 
-        LinkedResource image = Assert.Single(view.LinkedResources);
-        Assert.Equal("2", image.ContentId);
-        Assert.Equal("image/png", image.ContentType.MediaType);
+        Assert.Equal(new[] { "2", "3" }, view.LinkedResources.Select(r => r.ContentId).ToArray());
+        Assert.Equal(new[] { "image/png", "image/gif" }, view.LinkedResources.Select(r => r.ContentType.MediaType).ToArray());
         string text = new StreamReader(view.ContentStream).ReadToEnd();
-        Assert.Contains("<IMG src=\"cid:2\">", text);
+        Assert.Contains("<p style=\"color: red\">", text);
+        Assert.Contains("<IMG src=\"cid:2\" border=\"0\">", text);
         Assert.Contains("<IMG src=\"http://example.test/logo.png\">", text);
-        Assert.Contains("<img src=\"data:image/gif;base64,R0lGODlh\">", text);
+        Assert.Contains("<img src=\"cid:3\">", text);
     }
 
     [Fact]

@@ -163,6 +163,7 @@ namespace XMail_sender
                     {
                         WriteLog("    AVVIO - INVIO EMAIL");
                         risultato = SendMailNetMail(row, objSmtp);
+                        objSmtp.Dispose();
                         WriteLog("    FINE - INVIO EMAIL");
                     }
 
@@ -218,10 +219,10 @@ namespace XMail_sender
                 DataTable dtBCC = DBUtil.FillDataTable(strBCC, "");
                 string strAttachment = "SELECT * FROM XM_mail_a WHERE mailTId = " + DBUtil.normUuidFromString(mailTId);
                 DataTable dtAttachment = DBUtil.FillDataTable(strAttachment, "");
-                // Each mail gets its own temp folder so attachments with equal names from
-                // different mails never collide.
+                // Each mail with attachments gets its own temp folder so attachments with equal
+                // names from different mails never collide.
                 string strDirectory = System.IO.Path.GetTempPath() + "\\" + Guid.NewGuid();
-                Directory.CreateDirectory(strDirectory);
+                if (dtAttachment.Rows.Count != 0) Directory.CreateDirectory(strDirectory);
 
                 try
                 {
@@ -352,6 +353,7 @@ namespace XMail_sender
                     {
                         WriteLog("        ERRORE - INVIO SMTP : " + ex.Message);
                         DBUtil.EseguiNonQuery("UPDATE XM_mail_t SET isProcessing = 0 , mailError = 1 , mailErrorText = '" + DBUtil.normString(ex.Message) + "' WHERE mailTId = " + DBUtil.normUuidFromString(mailTId), "");
+                        dotNetMessage.Attachments.Dispose();
                         return -1;
                     }
                     // Disposing the attachments releases the file handles so the temp files can be
@@ -384,8 +386,7 @@ namespace XMail_sender
                 }
                 WriteLog("        FINE - UPDATE SQL EMAIL");
 
-                // Cleanup runs only when there are attachments. The folder created for a mail
-                // without attachments stays in the temp path.
+                // Cleanup runs only when there are attachments, the only case that creates the folder.
                 if (dtAttachment.Rows.Count != 0)
                 {
                     foreach (DataRow row in dtAttachment.Rows)
@@ -548,7 +549,7 @@ namespace XMail_sender
                     WriteLog("    FINE - INFO MAIL");
 
                     WriteLog("    AVVIO - ATTACHMENTS");
-                    Directory.CreateDirectory(strDirectory);
+                    if (dtAttachment.Rows.Count != 0) Directory.CreateDirectory(strDirectory);
                     try
                     {
                         WriteLog("        ATTACHMENTS DA ALLEGARE : " + dtAttachment.Rows.Count);
@@ -674,13 +675,11 @@ namespace XMail_sender
             List<LinkedResource> resources = new List<LinkedResource>();
 
             string pattern = @"<IMG(?<value>.*?)>";
-            foreach (Match m in Regex.Matches(content, pattern))
+            foreach (Match m in Regex.Matches(content, pattern, RegexOptions.IgnoreCase))
             {
                 matchIndex++;
 
-                // Only an exact uppercase "<IMG" opening matches, because the regex is
-                // case-sensitive by default. Lowercase "<img" tags stay as they are and their data
-                // URIs are left inline.
+                // "<IMG" and "<img" tags match alike, since the regex ignores case.
                 string imgString = m.Groups["value"].Value;
                 string src = Regex.Match(imgString, "src=\"(?<src>.*?)\"").Groups["src"].Value;
                 string type = Regex.Match(imgString, "data:(?<type>.*?);base64,").Groups["type"].Value;
@@ -723,10 +722,10 @@ namespace XMail_sender
                 if (!string.IsNullOrEmpty(style))
                 {
                     content = content.Replace(style, styleNew);
+                    // This drops the style=" prefix before the attributes just written, so the
+                    // style attributes of other elements stay.
+                    content = content.Replace("style=\"" + styleNew, styleNew);
                 }
-                // This drops every remaining style=" prefix in the whole document, not just in
-                // this tag. It runs only when at least one data image was found.
-                content = content.Replace("style=\"", "");
 
 
                 LinkedResource resource = new LinkedResource(Base64ToImageStream(base64), new System.Net.Mime.ContentType(type))

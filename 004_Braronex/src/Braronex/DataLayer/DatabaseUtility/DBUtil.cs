@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.Odbc;
+using System.Globalization;
 using System.Linq;
 
 namespace Braronex.DataLayer.DatabaseUtility
@@ -55,10 +56,9 @@ namespace Braronex.DataLayer.DatabaseUtility
         public static OdbcConnection GetOdbcConnection(string username, string password)
         {
             string strCon = GetConnectionString();
-            // Replace works on plain substrings and changes every occurrence, so any other "sa" or
-            // "PlusDbPwd" text in the connection string is rewritten too.
-            strCon = strCon.Replace("sa", username);
-            strCon = strCon.Replace("PlusDbPwd", password);
+            // The built-in uid and pwd of GetConnectionStringByWebConfig give way to the caller's.
+            strCon = strCon.Replace(";uid=DBA;", ";uid=" + username + ";");
+            strCon = strCon.Replace(";pwd=<DB_PASSWORD>", ";pwd=" + password);
 
             return new OdbcConnection(strCon);
         }
@@ -149,14 +149,22 @@ namespace Braronex.DataLayer.DatabaseUtility
 
         /// <summary>
         /// The connection is opened here and not disposed; it closes only when the caller closes or
-        /// disposes the returned reader.
+        /// disposes the returned reader, or here when the query fails.
         /// </summary>
         public static OdbcDataReader EseguiReader(string strCommand, string p_mycons = "")
         {
             OdbcConnection connection = GetOdbcConnection(p_mycons);
 
             connection.Open();
-            return EseguiReader(strCommand, ref connection);
+            try
+            {
+                return EseguiReader(strCommand, ref connection);
+            }
+            catch
+            {
+                connection.Dispose();
+                throw;
+            }
         }
 
         /// <summary>
@@ -243,12 +251,14 @@ namespace Braronex.DataLayer.DatabaseUtility
             DataSet dts = new DataSet();
 
             OdbcConnection conn = GetOdbcConnection(p_mycons);
-            // If the query throws, Close is skipped and the connection is not released here.
             conn.Open();
 
-            dts = FillDataSet(strCommand, nomeTabella, conn);
+            using (conn)
+            {
+                dts = FillDataSet(strCommand, nomeTabella, conn);
 
-            conn.Close();
+                conn.Close();
+            }
 
             return dts;
         }
@@ -262,13 +272,16 @@ namespace Braronex.DataLayer.DatabaseUtility
             OdbcConnection conn = GetOdbcConnection(p_mycons);
             conn.Open();
 
-            OdbcCommand cmd = new OdbcCommand("", conn);
-            cmd.CommandText = strCommand;
-            OdbcDataAdapter dta = new OdbcDataAdapter(cmd);
+            using (conn)
+            {
+                OdbcCommand cmd = new OdbcCommand("", conn);
+                cmd.CommandText = strCommand;
+                OdbcDataAdapter dta = new OdbcDataAdapter(cmd);
 
-            dta.Fill(i_dataset, nomeTabella);
+                dta.Fill(i_dataset, nomeTabella);
 
-            conn.Close();
+                conn.Close();
+            }
 
             return i_dataset;
 
@@ -292,19 +305,23 @@ namespace Braronex.DataLayer.DatabaseUtility
             DataTable dts = new DataTable();
 
 
-            // Any failure, including a connection error or bad SQL, is swallowed and an empty
-            // DataTable is returned, so callers cannot tell an error from an empty result.
+            // Any failure, including a connection error or bad SQL, reaches the caller, so an
+            // error is never taken for an empty result.
             try
             {
                 OdbcConnection conn = GetOdbcConnection(p_mycons);
                 conn.Open();
 
-                dts = FillDataTable(strCommand, conn);
-                conn.Close();
+                using (conn)
+                {
+                    dts = FillDataTable(strCommand, conn);
+                    conn.Close();
+                }
             }
             catch (Exception ex)
             {
                 string errore = ex.Message;
+                throw;
             }
 
 
@@ -339,9 +356,9 @@ namespace Braronex.DataLayer.DatabaseUtility
             ff=0;
             if (!string.IsNullOrEmpty(numero))
             {
-                // The dot is swapped for a comma before Convert, which uses the current culture,
-                // so "3.5" parses as 3.5 only under a comma-decimal culture.
-                ff = Convert.ToDecimal(numero.Replace(".", ","));
+                // A comma is read as the decimal separator like a dot, whatever the current culture,
+                // so "3.5" and "3,5" both parse as 3.5.
+                ff = Convert.ToDecimal(numero.Replace(",", "."), CultureInfo.InvariantCulture);
             }
             else ff = 0;
             string numeroStr = normDecimal(ff);
