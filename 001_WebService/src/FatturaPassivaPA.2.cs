@@ -1,55 +1,55 @@
 namespace WebService {
     public partial class FatturaPassivaPA : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
-        private GetStateImportCompletedEventHandler v;
+        private GetStateImportCompletedEventHandler getStateImportCompleted;
 
-        private GetUploadLimitsCompletedEventHandler w;
+        private GetUploadLimitsCompletedEventHandler getUploadLimitsCompleted;
 
-        private GetElectronicInvoiceToPdfCompletedEventHandler x;
+        private GetElectronicInvoiceToPdfCompletedEventHandler getElectronicInvoiceToPdfCompleted;
 
-        private GetElectronicInvoicesCompletedEventHandler y;
+        private GetElectronicInvoicesCompletedEventHandler getElectronicInvoicesCompleted;
 
-        private GetStatesDataProcessingPassiveElectronicInvoiceCompletedEventHandler z;
+        private GetStatesDataProcessingPassiveElectronicInvoiceCompletedEventHandler getStatesDataProcessingPassiveElectronicInvoiceCompleted;
 
-        private SetStatesDataProcessingPassiveElectronicInvoiceCompletedEventHandler aa;
+        private SetStatesDataProcessingPassiveElectronicInvoiceCompletedEventHandler setStatesDataProcessingPassiveElectronicInvoiceCompleted;
 
-        private GetRapportoVersamentoUACompletedEventHandler ab;
+        private GetRapportoVersamentoUACompletedEventHandler getRapportoVersamentoUACompleted;
 
-        private GetPacchettoDistribuzioneUACompletedEventHandler ac;
+        private GetPacchettoDistribuzioneUACompletedEventHandler getPacchettoDistribuzioneUACompleted;
 
-        private GetAuthorizationAccountingNotesCompletedEventHandler ad;
+        private GetAuthorizationAccountingNotesCompletedEventHandler getAuthorizationAccountingNotesCompleted;
 
-        private GetConfigurationAccountingNotesCompletedEventHandler ae;
+        private GetConfigurationAccountingNotesCompletedEventHandler getConfigurationAccountingNotesCompleted;
 
-        private SetConfigurationAccountingNotesCompletedEventHandler af;
+        private SetConfigurationAccountingNotesCompletedEventHandler setConfigurationAccountingNotesCompleted;
 
-        private SetPassiveInvoiceAccountingNotesCompletedEventHandler ag;
+        private SetPassiveInvoiceAccountingNotesCompletedEventHandler setPassiveInvoiceAccountingNotesCompleted;
 
-        private SetAttachmentCompletedEventHandler ah;
+        private SetAttachmentCompletedEventHandler setAttachmentCompleted;
 
-        private GetListAttachmentsCompletedEventHandler ai;
+        private GetListAttachmentsCompletedEventHandler getListAttachmentsCompleted;
 
-        private GetFileAttachmentCompletedEventHandler aj;
+        private GetFileAttachmentCompletedEventHandler getFileAttachmentCompleted;
 
-        private DeleteFileAttachmentCompletedEventHandler ak;
+        private DeleteFileAttachmentCompletedEventHandler deleteFileAttachmentCompleted;
 
-        private UpdateAttachmentDescriptionCompletedEventHandler al;
+        private UpdateAttachmentDescriptionCompletedEventHandler updateAttachmentDescriptionCompleted;
 
-        private GetInvoiceByIdSdiCompletedEventHandler am;
+        private GetInvoiceByIdSdiCompletedEventHandler getInvoiceByIdSdiCompleted;
 
-        private GetElectronicInvoicesLegalStorageRdVCompletedEventHandler an;
+        private GetElectronicInvoicesLegalStorageRdVCompletedEventHandler getElectronicInvoicesLegalStorageRdVCompleted;
 
-        private GetElectronicInvoicesLegalStoragePdDCompletedEventHandler ao;
+        private GetElectronicInvoicesLegalStoragePdDCompletedEventHandler getElectronicInvoicesLegalStoragePdDCompleted;
 
-        private SetRequestLegalStoragePddCompletedEventHandler ap;
+        private SetRequestLegalStoragePddCompletedEventHandler setRequestLegalStoragePddCompleted;
 
-        private GetRequestLegalStoragePddHistoryCompletedEventHandler aq;
+        private GetRequestLegalStoragePddHistoryCompletedEventHandler getRequestLegalStoragePddHistoryCompleted;
 
-        private SetElectronicInvoiceTotalCompletedEventHandler ar;
+        private SetElectronicInvoiceTotalCompletedEventHandler setElectronicInvoiceTotalCompleted;
 
-        private GetServiceDeactivationStatusCompletedEventHandler at;
+        private GetServiceDeactivationStatusCompletedEventHandler getServiceDeactivationStatusCompleted;
 
-        private GetElectronicInvoiceLegalStorageCountersCompletedEventHandler au;
+        private GetElectronicInvoiceLegalStorageCountersCompletedEventHandler getElectronicInvoiceLegalStorageCountersCompleted;
 
         /// <summary>
         /// Adds a handler without a lock. If another thread changes the field between the read and
@@ -93,123 +93,123 @@ namespace WebService {
         /// of them.
         /// </summary>
         public event GetStateImportCompletedEventHandler GetStateImportCompleted {
-            add { CombineCompletedHandler(ref v, value); }
-            remove { RemoveCompletedHandler(ref v, value); }
+            add { CombineCompletedHandler(ref getStateImportCompleted, value); }
+            remove { RemoveCompletedHandler(ref getStateImportCompleted, value); }
         }
 
         public event GetUploadLimitsCompletedEventHandler GetUploadLimitsCompleted {
-            add { CombineCompletedHandler(ref w, value); }
-            remove { RemoveCompletedHandler(ref w, value); }
+            add { CombineCompletedHandler(ref getUploadLimitsCompleted, value); }
+            remove { RemoveCompletedHandler(ref getUploadLimitsCompleted, value); }
         }
 
         public event GetElectronicInvoiceToPdfCompletedEventHandler GetElectronicInvoiceToPdfCompleted {
-            add { CombineCompletedHandler(ref x, value); }
-            remove { RemoveCompletedHandler(ref x, value); }
+            add { CombineCompletedHandler(ref getElectronicInvoiceToPdfCompleted, value); }
+            remove { RemoveCompletedHandler(ref getElectronicInvoiceToPdfCompleted, value); }
         }
 
         public event GetElectronicInvoicesCompletedEventHandler GetElectronicInvoicesCompleted {
-            add { CombineCompletedHandler(ref y, value); }
-            remove { RemoveCompletedHandler(ref y, value); }
+            add { CombineCompletedHandler(ref getElectronicInvoicesCompleted, value); }
+            remove { RemoveCompletedHandler(ref getElectronicInvoicesCompleted, value); }
         }
 
         public event GetStatesDataProcessingPassiveElectronicInvoiceCompletedEventHandler GetStatesDataProcessingPassiveElectronicInvoiceCompleted {
-            add { CombineCompletedHandler(ref z, value); }
-            remove { RemoveCompletedHandler(ref z, value); }
+            add { CombineCompletedHandler(ref getStatesDataProcessingPassiveElectronicInvoiceCompleted, value); }
+            remove { RemoveCompletedHandler(ref getStatesDataProcessingPassiveElectronicInvoiceCompleted, value); }
         }
 
         public event SetStatesDataProcessingPassiveElectronicInvoiceCompletedEventHandler SetStatesDataProcessingPassiveElectronicInvoiceCompleted {
-            add { CombineCompletedHandler(ref aa, value); }
-            remove { RemoveCompletedHandler(ref aa, value); }
+            add { CombineCompletedHandler(ref setStatesDataProcessingPassiveElectronicInvoiceCompleted, value); }
+            remove { RemoveCompletedHandler(ref setStatesDataProcessingPassiveElectronicInvoiceCompleted, value); }
         }
 
         public event GetRapportoVersamentoUACompletedEventHandler GetRapportoVersamentoUACompleted {
-            add { CombineCompletedHandler(ref ab, value); }
-            remove { RemoveCompletedHandler(ref ab, value); }
+            add { CombineCompletedHandler(ref getRapportoVersamentoUACompleted, value); }
+            remove { RemoveCompletedHandler(ref getRapportoVersamentoUACompleted, value); }
         }
 
         public event GetPacchettoDistribuzioneUACompletedEventHandler GetPacchettoDistribuzioneUACompleted {
-            add { CombineCompletedHandler(ref ac, value); }
-            remove { RemoveCompletedHandler(ref ac, value); }
+            add { CombineCompletedHandler(ref getPacchettoDistribuzioneUACompleted, value); }
+            remove { RemoveCompletedHandler(ref getPacchettoDistribuzioneUACompleted, value); }
         }
 
         public event GetAuthorizationAccountingNotesCompletedEventHandler GetAuthorizationAccountingNotesCompleted {
-            add { CombineCompletedHandler(ref ad, value); }
-            remove { RemoveCompletedHandler(ref ad, value); }
+            add { CombineCompletedHandler(ref getAuthorizationAccountingNotesCompleted, value); }
+            remove { RemoveCompletedHandler(ref getAuthorizationAccountingNotesCompleted, value); }
         }
 
         public event GetConfigurationAccountingNotesCompletedEventHandler GetConfigurationAccountingNotesCompleted {
-            add { CombineCompletedHandler(ref ae, value); }
-            remove { RemoveCompletedHandler(ref ae, value); }
+            add { CombineCompletedHandler(ref getConfigurationAccountingNotesCompleted, value); }
+            remove { RemoveCompletedHandler(ref getConfigurationAccountingNotesCompleted, value); }
         }
 
         public event SetConfigurationAccountingNotesCompletedEventHandler SetConfigurationAccountingNotesCompleted {
-            add { CombineCompletedHandler(ref af, value); }
-            remove { RemoveCompletedHandler(ref af, value); }
+            add { CombineCompletedHandler(ref setConfigurationAccountingNotesCompleted, value); }
+            remove { RemoveCompletedHandler(ref setConfigurationAccountingNotesCompleted, value); }
         }
 
         public event SetPassiveInvoiceAccountingNotesCompletedEventHandler SetPassiveInvoiceAccountingNotesCompleted {
-            add { CombineCompletedHandler(ref ag, value); }
-            remove { RemoveCompletedHandler(ref ag, value); }
+            add { CombineCompletedHandler(ref setPassiveInvoiceAccountingNotesCompleted, value); }
+            remove { RemoveCompletedHandler(ref setPassiveInvoiceAccountingNotesCompleted, value); }
         }
 
         public event SetAttachmentCompletedEventHandler SetAttachmentCompleted {
-            add { CombineCompletedHandler(ref ah, value); }
-            remove { RemoveCompletedHandler(ref ah, value); }
+            add { CombineCompletedHandler(ref setAttachmentCompleted, value); }
+            remove { RemoveCompletedHandler(ref setAttachmentCompleted, value); }
         }
 
         public event GetListAttachmentsCompletedEventHandler GetListAttachmentsCompleted {
-            add { CombineCompletedHandler(ref ai, value); }
-            remove { RemoveCompletedHandler(ref ai, value); }
+            add { CombineCompletedHandler(ref getListAttachmentsCompleted, value); }
+            remove { RemoveCompletedHandler(ref getListAttachmentsCompleted, value); }
         }
 
         public event GetFileAttachmentCompletedEventHandler GetFileAttachmentCompleted {
-            add { CombineCompletedHandler(ref aj, value); }
-            remove { RemoveCompletedHandler(ref aj, value); }
+            add { CombineCompletedHandler(ref getFileAttachmentCompleted, value); }
+            remove { RemoveCompletedHandler(ref getFileAttachmentCompleted, value); }
         }
 
         public event DeleteFileAttachmentCompletedEventHandler DeleteFileAttachmentCompleted {
-            add { CombineCompletedHandler(ref ak, value); }
-            remove { RemoveCompletedHandler(ref ak, value); }
+            add { CombineCompletedHandler(ref deleteFileAttachmentCompleted, value); }
+            remove { RemoveCompletedHandler(ref deleteFileAttachmentCompleted, value); }
         }
 
         public event UpdateAttachmentDescriptionCompletedEventHandler UpdateAttachmentDescriptionCompleted {
-            add { CombineCompletedHandler(ref al, value); }
-            remove { RemoveCompletedHandler(ref al, value); }
+            add { CombineCompletedHandler(ref updateAttachmentDescriptionCompleted, value); }
+            remove { RemoveCompletedHandler(ref updateAttachmentDescriptionCompleted, value); }
         }
 
         public event GetInvoiceByIdSdiCompletedEventHandler GetInvoiceByIdSdiCompleted {
-            add { CombineCompletedHandler(ref am, value); }
-            remove { RemoveCompletedHandler(ref am, value); }
+            add { CombineCompletedHandler(ref getInvoiceByIdSdiCompleted, value); }
+            remove { RemoveCompletedHandler(ref getInvoiceByIdSdiCompleted, value); }
         }
 
         public event GetElectronicInvoicesLegalStorageRdVCompletedEventHandler GetElectronicInvoicesLegalStorageRdVCompleted {
-            add { CombineCompletedHandler(ref an, value); }
-            remove { RemoveCompletedHandler(ref an, value); }
+            add { CombineCompletedHandler(ref getElectronicInvoicesLegalStorageRdVCompleted, value); }
+            remove { RemoveCompletedHandler(ref getElectronicInvoicesLegalStorageRdVCompleted, value); }
         }
 
         public event GetElectronicInvoicesLegalStoragePdDCompletedEventHandler GetElectronicInvoicesLegalStoragePdDCompleted {
-            add { CombineCompletedHandler(ref ao, value); }
-            remove { RemoveCompletedHandler(ref ao, value); }
+            add { CombineCompletedHandler(ref getElectronicInvoicesLegalStoragePdDCompleted, value); }
+            remove { RemoveCompletedHandler(ref getElectronicInvoicesLegalStoragePdDCompleted, value); }
         }
 
         public event SetRequestLegalStoragePddCompletedEventHandler SetRequestLegalStoragePddCompleted {
-            add { CombineCompletedHandler(ref ap, value); }
-            remove { RemoveCompletedHandler(ref ap, value); }
+            add { CombineCompletedHandler(ref setRequestLegalStoragePddCompleted, value); }
+            remove { RemoveCompletedHandler(ref setRequestLegalStoragePddCompleted, value); }
         }
 
         public event GetRequestLegalStoragePddHistoryCompletedEventHandler GetRequestLegalStoragePddHistoryCompleted {
-            add { CombineCompletedHandler(ref aq, value); }
-            remove { RemoveCompletedHandler(ref aq, value); }
+            add { CombineCompletedHandler(ref getRequestLegalStoragePddHistoryCompleted, value); }
+            remove { RemoveCompletedHandler(ref getRequestLegalStoragePddHistoryCompleted, value); }
         }
 
         public event SetElectronicInvoiceTotalCompletedEventHandler SetElectronicInvoiceTotalCompleted {
-            add { CombineCompletedHandler(ref ar, value); }
-            remove { RemoveCompletedHandler(ref ar, value); }
+            add { CombineCompletedHandler(ref setElectronicInvoiceTotalCompleted, value); }
+            remove { RemoveCompletedHandler(ref setElectronicInvoiceTotalCompleted, value); }
         }
 
         public event GetServiceDeactivationStatusCompletedEventHandler GetServiceDeactivationStatusCompleted {
-            add { CombineCompletedHandler(ref at, value); }
-            remove { RemoveCompletedHandler(ref at, value); }
+            add { CombineCompletedHandler(ref getServiceDeactivationStatusCompleted, value); }
+            remove { RemoveCompletedHandler(ref getServiceDeactivationStatusCompleted, value); }
         }
     }
 }

@@ -10,10 +10,10 @@ namespace WebService {
         
         public event GetElectronicInvoiceLegalStorageCountersCompletedEventHandler GetElectronicInvoiceLegalStorageCountersCompleted {
             add {
-                this.au = ((GetElectronicInvoiceLegalStorageCountersCompletedEventHandler)(System.Delegate.Combine(this.au, value)));
+                this.getElectronicInvoiceLegalStorageCountersCompleted = ((GetElectronicInvoiceLegalStorageCountersCompletedEventHandler)(System.Delegate.Combine(this.getElectronicInvoiceLegalStorageCountersCompleted, value)));
             }
             remove {
-                this.au = ((GetElectronicInvoiceLegalStorageCountersCompletedEventHandler)(System.Delegate.Remove(this.au, value)));
+                this.getElectronicInvoiceLegalStorageCountersCompleted = ((GetElectronicInvoiceLegalStorageCountersCompletedEventHandler)(System.Delegate.Remove(this.getElectronicInvoiceLegalStorageCountersCompleted, value)));
             }
         }
         

@@ -17,9 +17,8 @@ namespace WebService {
         public void SetProtocollo([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string codiceCliente, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", IsNullable=true)] byte[] passwordServizi, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string codiceUfficio, long idSdi, [System.Xml.Serialization.XmlIgnoreAttribute()] bool idSdiSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string numeroFattura, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string numeroProtocollo, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<System.DateTime> dataProtocollo, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool dataProtocolloSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string numeroRegistrazione, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<System.DateTime> dataRegistrazione, [System.Xml.Serialization.XmlIgnoreAttribute()] [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] bool dataRegistrazioneSpecified) {
             // The name passed here must match this method's own name, because Invoke finds the
             // SOAP metadata through it. The array must follow this method's parameter order, or
-            // values go out under the wrong elements. The operation returns nothing, so the
-            // results array carries no data.
-            object[] results = this.Invoke("SetProtocollo", new object[] {
+            // values go out under the wrong elements. The operation returns nothing.
+            this.Invoke("SetProtocollo", new object[] {
                         codiceCliente,
                         passwordServizi,
                         codiceUfficio,
@@ -112,7 +111,7 @@ namespace WebService {
         public void SetProtocolloSezionale([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string codiceCliente, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", IsNullable=true)] byte[] passwordServizi, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string codiceUfficio, long idSdi, [System.Xml.Serialization.XmlIgnoreAttribute()] bool idSdiSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string numeroFattura, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string numeroProtocollo, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<System.DateTime> dataProtocollo, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool dataProtocolloSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string numeroRegistrazione, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<System.DateTime> dataRegistrazione, [System.Xml.Serialization.XmlIgnoreAttribute()] [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] bool dataRegistrazioneSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string sezionale) {
             // The array order must match the parameter list, with sezionale last. The string must
             // stay equal to the method name.
-            object[] results = this.Invoke("SetProtocolloSezionale", new object[] {
+            this.Invoke("SetProtocolloSezionale", new object[] {
                         codiceCliente,
                         passwordServizi,
                         codiceUfficio,
@@ -199,7 +198,7 @@ namespace WebService {
         public void SetDatiProtocollo([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string codiceCliente, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", IsNullable=true)] byte[] passwordServizi, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string codiceUfficio, long idSdi, [System.Xml.Serialization.XmlIgnoreAttribute()] bool idSdiSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string numeroFattura, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string numeroProtocollo, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<System.DateTime> dataProtocollo, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool dataProtocolloSpecified) {
             // Array order must match the parameter order of this method, and the string must equal
             // its name.
-            object[] results = this.Invoke("SetDatiProtocollo", new object[] {
+            this.Invoke("SetDatiProtocollo", new object[] {
                         codiceCliente,
                         passwordServizi,
                         codiceUfficio,
@@ -271,7 +270,7 @@ namespace WebService {
         public void SetDatiProtocolloLottoIntero([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string codiceCliente, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", IsNullable=true)] byte[] passwordServizi, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string codiceUfficio, long idSdi, [System.Xml.Serialization.XmlIgnoreAttribute()] bool idSdiSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string numeroProtocollo, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<System.DateTime> dataProtocollo, [System.Xml.Serialization.XmlIgnoreAttribute()] [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] bool dataProtocolloSpecified) {
             // Eight values in the order of this method's parameters. Adding numeroFattura here
             // without changing the signature would misalign every later element.
-            object[] results = this.Invoke("SetDatiProtocolloLottoIntero", new object[] {
+            this.Invoke("SetDatiProtocolloLottoIntero", new object[] {
                         codiceCliente,
                         passwordServizi,
                         codiceUfficio,
@@ -341,7 +340,7 @@ namespace WebService {
         public void SetDatiRegistrazione([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string codiceCliente, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", IsNullable=true)] byte[] passwordServizi, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string codiceUfficio, long idSdi, [System.Xml.Serialization.XmlIgnoreAttribute()] bool idSdiSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string numeroFattura, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string numeroRegistrazione, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<System.DateTime> dataRegistrazione, [System.Xml.Serialization.XmlIgnoreAttribute()] [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] bool dataRegistrazioneSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string sezionale) {
             // The order must match the parameters: numeroRegistrazione before its date, and
             // sezionale last. The string must equal the method name.
-            object[] results = this.Invoke("SetDatiRegistrazione", new object[] {
+            this.Invoke("SetDatiRegistrazione", new object[] {
                         codiceCliente,
                         passwordServizi,
                         codiceUfficio,
@@ -418,7 +417,7 @@ namespace WebService {
         public void CreaEsitoCommittente([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string codiceCliente, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary", IsNullable=true)] byte[] passwordServizi, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string codiceUfficio, long idSdi, [System.Xml.Serialization.XmlIgnoreAttribute()] bool idSdiSpecified, TipoEsitoCommittenteEnum esitoCommittente, [System.Xml.Serialization.XmlIgnoreAttribute()] bool esitoCommittenteSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string note) {
             // Order: the enum and its flag come before note. The string must equal the method
             // name.
-            object[] results = this.Invoke("CreaEsitoCommittente", new object[] {
+            this.Invoke("CreaEsitoCommittente", new object[] {
                         codiceCliente,
                         passwordServizi,
                         codiceUfficio,

@@ -20,7 +20,7 @@ namespace WebService {
             // The two bool Specified parameters are marked XmlIgnore and are never sent
             // themselves. Under the XmlSerializer convention, when idSdiSpecified is false the
             // idSdi element is left out whatever its value. The same holds for
-            // esitoCommittentePecified and esitoCommittente, so callers must set each flag to true
+            // esitoCommittenteSpecified and esitoCommittente, so callers must set each flag to true
             // for its value to go out.
             this.Invoke("CreaEsitoCommittenteSingolaFattura", new object[] {
                         codiceCliente,
@@ -356,11 +356,11 @@ namespace WebService {
         }
         
         private void OnGetStateImportOperationCompleted(object arg) {
-            if ((this.v != null)) {
+            if ((this.getStateImportCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The Results array is handed over untouched, so the event args read the response
                 // array from index 0, which may be null.
-                this.v(this, new GetStateImportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getStateImportCompleted(this, new GetStateImportCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -399,9 +399,9 @@ namespace WebService {
         }
         
         private void OnGetUploadLimitsOperationCompleted(object arg) {
-            if ((this.w != null)) {
+            if ((this.getUploadLimitsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.w(this, new GetUploadLimitsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getUploadLimitsCompleted(this, new GetUploadLimitsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -446,9 +446,9 @@ namespace WebService {
         }
         
         private void OnGetElectronicInvoiceToPdfOperationCompleted(object arg) {
-            if ((this.x != null)) {
+            if ((this.getElectronicInvoiceToPdfCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.x(this, new GetElectronicInvoiceToPdfCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getElectronicInvoiceToPdfCompleted(this, new GetElectronicInvoiceToPdfCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -491,11 +491,11 @@ namespace WebService {
         }
         
         private void OnGetElectronicInvoicesOperationCompleted(object arg) {
-            if ((this.y != null)) {
+            if ((this.getElectronicInvoicesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The Results array is handed over untouched, so the event args read the invoice
                 // array from index 0, which may be null.
-                this.y(this, new GetElectronicInvoicesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getElectronicInvoicesCompleted(this, new GetElectronicInvoicesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -34,9 +34,9 @@ namespace WebService {
         }
         
         private void OnGetStatesDataProcessingPassiveElectronicInvoiceOperationCompleted(object arg) {
-            if ((this.z != null)) {
+            if ((this.getStatesDataProcessingPassiveElectronicInvoiceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.z(this, new GetStatesDataProcessingPassiveElectronicInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getStatesDataProcessingPassiveElectronicInvoiceCompleted(this, new GetStatesDataProcessingPassiveElectronicInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -79,9 +79,9 @@ namespace WebService {
         }
         
         private void OnSetStatesDataProcessingPassiveElectronicInvoiceOperationCompleted(object arg) {
-            if ((this.aa != null)) {
+            if ((this.setStatesDataProcessingPassiveElectronicInvoiceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aa(this, new SetStatesDataProcessingPassiveElectronicInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setStatesDataProcessingPassiveElectronicInvoiceCompleted(this, new SetStatesDataProcessingPassiveElectronicInvoiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -123,9 +123,9 @@ namespace WebService {
         }
         
         private void OnGetRapportoVersamentoUAOperationCompleted(object arg) {
-            if ((this.ab != null)) {
+            if ((this.getRapportoVersamentoUACompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ab(this, new GetRapportoVersamentoUACompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getRapportoVersamentoUACompleted(this, new GetRapportoVersamentoUACompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -188,9 +188,9 @@ namespace WebService {
         }
         
         private void OnGetPacchettoDistribuzioneUAOperationCompleted(object arg) {
-            if ((this.ac != null)) {
+            if ((this.getPacchettoDistribuzioneUACompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ac(this, new GetPacchettoDistribuzioneUACompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPacchettoDistribuzioneUACompleted(this, new GetPacchettoDistribuzioneUACompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -227,9 +227,9 @@ namespace WebService {
         }
         
         private void OnGetAuthorizationAccountingNotesOperationCompleted(object arg) {
-            if ((this.ad != null)) {
+            if ((this.getAuthorizationAccountingNotesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ad(this, new GetAuthorizationAccountingNotesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAuthorizationAccountingNotesCompleted(this, new GetAuthorizationAccountingNotesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -265,9 +265,9 @@ namespace WebService {
         }
         
         private void OnGetConfigurationAccountingNotesOperationCompleted(object arg) {
-            if ((this.ae != null)) {
+            if ((this.getConfigurationAccountingNotesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ae(this, new GetConfigurationAccountingNotesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getConfigurationAccountingNotesCompleted(this, new GetConfigurationAccountingNotesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -303,9 +303,9 @@ namespace WebService {
         }
         
         private void OnSetConfigurationAccountingNotesOperationCompleted(object arg) {
-            if ((this.af != null)) {
+            if ((this.setConfigurationAccountingNotesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.af(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setConfigurationAccountingNotesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -341,9 +341,9 @@ namespace WebService {
         }
         
         private void OnSetPassiveInvoiceAccountingNotesOperationCompleted(object arg) {
-            if ((this.ag != null)) {
+            if ((this.setPassiveInvoiceAccountingNotesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ag(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setPassiveInvoiceAccountingNotesCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -378,9 +378,9 @@ namespace WebService {
         }
         
         private void OnSetAttachmentOperationCompleted(object arg) {
-            if ((this.ah != null)) {
+            if ((this.setAttachmentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ah(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setAttachmentCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -23,9 +23,9 @@ namespace WebService {
         }
         
         private void OnGetListAttachmentsOperationCompleted(object arg) {
-            if ((this.ai != null)) {
+            if ((this.getListAttachmentsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ai(this, new GetListAttachmentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getListAttachmentsCompleted(this, new GetListAttachmentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -64,9 +64,9 @@ namespace WebService {
         }
         
         private void OnGetFileAttachmentOperationCompleted(object arg) {
-            if ((this.aj != null)) {
+            if ((this.getFileAttachmentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aj(this, new GetFileAttachmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFileAttachmentCompleted(this, new GetFileAttachmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -102,9 +102,9 @@ namespace WebService {
         }
         
         private void OnDeleteFileAttachmentOperationCompleted(object arg) {
-            if ((this.ak != null)) {
+            if ((this.deleteFileAttachmentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ak(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteFileAttachmentCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -140,9 +140,9 @@ namespace WebService {
         }
         
         private void OnUpdateAttachmentDescriptionOperationCompleted(object arg) {
-            if ((this.al != null)) {
+            if ((this.updateAttachmentDescriptionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.al(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateAttachmentDescriptionCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -184,9 +184,9 @@ namespace WebService {
         }
         
         private void OnGetInvoiceByIdSdiOperationCompleted(object arg) {
-            if ((this.am != null)) {
+            if ((this.getInvoiceByIdSdiCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.am(this, new GetInvoiceByIdSdiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getInvoiceByIdSdiCompleted(this, new GetInvoiceByIdSdiCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -225,9 +225,9 @@ namespace WebService {
         }
         
         private void OnGetElectronicInvoicesLegalStorageRdVOperationCompleted(object arg) {
-            if ((this.an != null)) {
+            if ((this.getElectronicInvoicesLegalStorageRdVCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.an(this, new GetElectronicInvoicesLegalStorageRdVCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getElectronicInvoicesLegalStorageRdVCompleted(this, new GetElectronicInvoicesLegalStorageRdVCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -266,9 +266,9 @@ namespace WebService {
         }
         
         private void OnGetElectronicInvoicesLegalStoragePdDOperationCompleted(object arg) {
-            if ((this.ao != null)) {
+            if ((this.getElectronicInvoicesLegalStoragePdDCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ao(this, new GetElectronicInvoicesLegalStoragePdDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getElectronicInvoicesLegalStoragePdDCompleted(this, new GetElectronicInvoicesLegalStoragePdDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -307,9 +307,9 @@ namespace WebService {
         }
         
         private void OnSetRequestLegalStoragePddOperationCompleted(object arg) {
-            if ((this.ap != null)) {
+            if ((this.setRequestLegalStoragePddCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ap(this, new SetRequestLegalStoragePddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setRequestLegalStoragePddCompleted(this, new SetRequestLegalStoragePddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -345,9 +345,9 @@ namespace WebService {
         }
         
         private void OnGetRequestLegalStoragePddHistoryOperationCompleted(object arg) {
-            if ((this.aq != null)) {
+            if ((this.getRequestLegalStoragePddHistoryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aq(this, new GetRequestLegalStoragePddHistoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getRequestLegalStoragePddHistoryCompleted(this, new GetRequestLegalStoragePddHistoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -386,9 +386,9 @@ namespace WebService {
         }
         
         private void OnSetElectronicInvoiceTotalOperationCompleted(object arg) {
-            if ((this.ar != null)) {
+            if ((this.setElectronicInvoiceTotalCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ar(this, new SetElectronicInvoiceTotalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setElectronicInvoiceTotalCompleted(this, new SetElectronicInvoiceTotalCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -424,9 +424,9 @@ namespace WebService {
         }
         
         private void OnGetServiceDeactivationStatusOperationCompleted(object arg) {
-            if ((this.at != null)) {
+            if ((this.getServiceDeactivationStatusCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.at(this, new GetServiceDeactivationStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getServiceDeactivationStatusCompleted(this, new GetServiceDeactivationStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -462,9 +462,9 @@ namespace WebService {
         }
         
         private void OnGetElectronicInvoiceLegalStorageCountersOperationCompleted(object arg) {
-            if ((this.au != null)) {
+            if ((this.getElectronicInvoiceLegalStorageCountersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.au(this, new GetElectronicInvoiceLegalStorageCountersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getElectronicInvoiceLegalStorageCountersCompleted(this, new GetElectronicInvoiceLegalStorageCountersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }
