@@ -1998,7 +1998,7 @@ namespace WebService {
     [DebuggerStepThroughAttribute()]
     public partial class ElectronicInvoiceResponseFile {
         
-        private TipoFile tipoField;
+        private TipoFile typeField;
         
         private string filenameField;
         
@@ -2008,10 +2008,10 @@ namespace WebService {
         
         public TipoFile Type {
             get {
-                return this.tipoField;
+                return this.typeField;
             }
             set {
-                this.tipoField = value;
+                this.typeField = value;
             }
         }
         
