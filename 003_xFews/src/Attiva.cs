@@ -17,19 +17,16 @@ namespace xFe_ws
         /// </summary>
         public int GetResponse(string fs_url_servizio, string fs_username, string fs_password, long fl_IdSdi, ref string[] Id, ref string[] IdTransazione, ref string[] IdCliente, ref string[] IdSdi, ref string[] IsImported, ref string[] DataCreazione, ref string[] IdSdiEsito, ref string[] TipoMessaggio, ref string[] DescrizioneMessaggio, ref string[] NomeFile, ref string[] KeyS3, ref string[] Codice, ref string[] Descrizione, ref string[] IdPdV, ref string[] DataPdV, ref string[] IdRdV, ref string[] DataRdV, ref string[] DataPdA, ref string[] StatoConservazione)
         {
-            string url = "";
-            url = fs_url_servizio;
             VallaRo ws = new VallaRo();
-            ws.Url = url;
-            String PCustomerCode = fs_username;
+            ws.Url = fs_url_servizio;
             // Encoding.Default is the machine's ANSI code page, so a password with non-ASCII
             // characters can produce different bytes on differently configured hosts.
             Byte[] PPassword = System.Text.Encoding.Default.GetBytes(fs_password);
-            Auth Securerity = new Auth();
+            Auth security = new Auth();
             ElectronicInvoiceOutcomeFilter filter = new ElectronicInvoiceOutcomeFilter();
             ElectronicInvoiceOutcomeResponse outcome = new ElectronicInvoiceOutcomeResponse();
-            Securerity.CustomerCode = PCustomerCode;
-            Securerity.Password = PPassword;
+            security.CustomerCode = fs_username;
+            security.Password = PPassword;
             filter.IdSdi = fl_IdSdi;
             filter.DataFullOutcomes = true;
             // A null legal-storage status places no restriction on that field in the filter.
@@ -38,7 +35,7 @@ namespace xFe_ws
             // the cause is not available to callers.
             try
             {
-                outcome = ws.GetElectronicInvoiceOutcomes(Securerity, filter);
+                outcome = ws.GetElectronicInvoiceOutcomes(security, filter);
             }
             catch
             {
@@ -83,19 +80,13 @@ namespace xFe_ws
                     Id[i] = outcome.ElectronicInvoiceOutcomes[i].Id;
                 if (outcome.ElectronicInvoiceOutcomes[i].IdTransazione != null)
                     IdTransazione[i] = outcome.ElectronicInvoiceOutcomes[i].IdTransazione;
-                Int64 IntIdCliente = outcome.ElectronicInvoiceOutcomes[i].IdCliente;
                 IdCliente[i] = outcome.ElectronicInvoiceOutcomes[i].IdCliente.ToString();
-                Int64 IntIdSdi = outcome.ElectronicInvoiceOutcomes[i].IdSdi;
                 IdSdi[i] = outcome.ElectronicInvoiceOutcomes[i].IdSdi.ToString();
-                bool boolIsImported = outcome.ElectronicInvoiceOutcomes[i].IsImported;
                 IsImported[i] = outcome.ElectronicInvoiceOutcomes[i].IsImported.ToString();
-                DateTime datDataCreazione = outcome.ElectronicInvoiceOutcomes[i].DataCreazione;
                 // DateTime.ToString uses the current culture, so the text format depends on the
                 // host's regional settings.
                 DataCreazione[i] = outcome.ElectronicInvoiceOutcomes[i].DataCreazione.ToString();
-                Int64 IntIdSdiEsito = outcome.ElectronicInvoiceOutcomes[i].IdSdiEsito;
                 IdSdiEsito[i] = outcome.ElectronicInvoiceOutcomes[i].IdSdiEsito.ToString();
-                SdiTipoNotificaAR EnuTipoMessaggio = outcome.ElectronicInvoiceOutcomes[i].TipoMessaggio;
                 // Enum values are returned by member name, not numeric value.
                 TipoMessaggio[i] = outcome.ElectronicInvoiceOutcomes[i].TipoMessaggio.ToString();
                 if (outcome.ElectronicInvoiceOutcomes[i].DescrizioneMessaggio != null)
@@ -120,7 +111,6 @@ namespace xFe_ws
                     DataRdV[i] = outcome.ElectronicInvoiceOutcomes[i].DataRdV.ToString();
                 if (outcome.ElectronicInvoiceOutcomes[i].DataPdA != null)
                     DataPdA[i] = outcome.ElectronicInvoiceOutcomes[i].DataPdA.ToString();
-                StatoArchiviazioneEnum EnuStatoConservazione = outcome.ElectronicInvoiceOutcomes[i].StatoConservazione;
                 StatoConservazione[i] = outcome.ElectronicInvoiceOutcomes[i].StatoConservazione.ToString();
             }
             return outcome.ElectronicInvoiceOutcomes.Length;
