@@ -35,9 +35,8 @@ namespace XMail_sender
                         w.WriteLine(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " " + message);
                     }
                 }
-                catch (Exception ex)
+                catch
                 {
-                    string log = ex.Message;
                 }
             }
         }
@@ -199,7 +198,7 @@ namespace XMail_sender
         /// </summary>
         public static int SendMailNetMail(DataRow dtTestata, SmtpClient smtp)
         {
-            int button = 0;
+            int risultato = 0;
 
             string mailTId = dtTestata["mailTId"].ToString();
 
@@ -285,8 +284,6 @@ namespace XMail_sender
                     WriteLog("            BODY : " + strBody);
                     if (dtTestata["mailBodyHTML"] != DBNull.Value)
                     {
-                        strBody = dtTestata["mailBodyHTML"].ToString();
-
                         // The HTML goes both into an alternate view with embedded images and into
                         // Body. The view keeps the cid references while Body keeps the original
                         // data URIs.
@@ -306,8 +303,8 @@ namespace XMail_sender
                         WriteLog("           ATTACHMENTS DA ALLEGARE : " + dtAttachment.Rows.Count);
                         // The attachments are written to strDirectory first and then reopened by
                         // name from disk.
-                        button = DBUtil.databaseFileRead(dtAttachment, strDirectory);
-                        if (button < 0)
+                        risultato = DBUtil.databaseFileRead(dtAttachment, strDirectory);
+                        if (risultato < 0)
                         {
                             DBUtil.EseguiNonQuery("UPDATE XM_mail_t SET mailError = 1 , isProcessing = 0 , mailErrorText = 'Errore in creazione del File.' WHERE mailTId = " + DBUtil.normUuidFromString(mailTId), "");
                             return -1;
@@ -327,7 +324,6 @@ namespace XMail_sender
                                     Attachment attachment = new Attachment(strFileName);
                                     dotNetMessage.Attachments.Add(attachment);
                                     WriteLog("                FINE - ALLEGO : " + strFileName);
-                                    strFileName = "";
                                 }
                             }
                         }
@@ -346,7 +342,7 @@ namespace XMail_sender
                         smtp.Timeout = 10000;
                         WriteLog("        AVVIO - INVIO SMTP");
                         smtp.Send(dotNetMessage);
-                        button = 1;
+                        risultato = 1;
                         WriteLog("        FINE - INVIO SMTP");
                     }
                     catch (SmtpException ex)
@@ -382,7 +378,7 @@ namespace XMail_sender
                 catch (Exception ex)
                 {
                     WriteLog("          ERRORE - UPDATE SQL EMAIL : " + ex.Message);
-                    button = -1;
+                    risultato = -1;
                 }
                 WriteLog("        FINE - UPDATE SQL EMAIL");
 
@@ -431,7 +427,7 @@ namespace XMail_sender
                     WriteLog("        FINE - CANCELLAZIONE DELLA DIR : " + strDirectory);
                 }
             }
-            return button;
+            return risultato;
         }
 
         /// <summary>
@@ -440,7 +436,7 @@ namespace XMail_sender
         /// </summary>
         public static int SendMailImplicitSsl(DataRow dtTestata, DataRow rowSmtp)
         {
-            int button = 0;
+            int risultato = 0;
 
             WebMail.MailMessage dotNetMessageLibero = new WebMail.MailMessage();
 
@@ -540,8 +536,6 @@ namespace XMail_sender
                     WriteLog("        BODY : " + strBody);
                     if (dtTestata["mailBodyHTML"] != DBNull.Value)
                     {
-                        strBody = dtTestata["mailBodyHTML"].ToString();
-
                         dotNetMessageLibero.BodyFormat = WebMail.MailFormat.Html;
                         dotNetMessageLibero.Body = strBody;
                     }
@@ -553,10 +547,10 @@ namespace XMail_sender
                     try
                     {
                         WriteLog("        ATTACHMENTS DA ALLEGARE : " + dtAttachment.Rows.Count);
-                        button = DBUtil.databaseFileRead(dtAttachment, strDirectory);
+                        risultato = DBUtil.databaseFileRead(dtAttachment, strDirectory);
                         // Only a result of exactly -1 is handled as a read failure here, while the
                         // System.Net.Mail path rejects any negative value.
-                        if (button == -1)
+                        if (risultato == -1)
                         {
                             DBUtil.EseguiNonQuery("UPDATE XM_mail_t SET mailError = 1 , isProcessing = 0 , mailErrorText = 'Errore in creazione del File.' WHERE mailTId = " + DBUtil.normUuidFromString(mailTId), "");
                             return -1;
@@ -573,7 +567,6 @@ namespace XMail_sender
                                     WebMail.MailAttachment attachment = new WebMail.MailAttachment(strFileName);
                                     dotNetMessageLibero.Attachments.Add(attachment);
                                     WriteLog("        FINE - ALLEGO : " + strFileName);
-                                    strFileName = "";
                                 }
                             }
                         }
@@ -753,8 +746,7 @@ namespace XMail_sender
             byte[] bytes = Convert.FromBase64String(base64String.Trim());
 
             // The stream is handed to the LinkedResource and is not disposed here.
-            MemoryStream ms = new MemoryStream(bytes, 0, bytes.Length);
-            return ms;
+            return new MemoryStream(bytes, 0, bytes.Length);
         }
 
     }

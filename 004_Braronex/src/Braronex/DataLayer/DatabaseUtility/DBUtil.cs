@@ -70,32 +70,23 @@ namespace Braronex.DataLayer.DatabaseUtility
 
         public static string GetConnectionStringByWebConfig()
         {
-            string p_mycons = p_azienda;
             // Returns an empty string rather than throwing; the failure then appears only when the
             // returned connection is opened.
-            if (p_mycons == null || string.IsNullOrEmpty(p_mycons))
+            if (p_azienda == null || string.IsNullOrEmpty(p_azienda))
             {
                 return "";
             }
-            string constr = "Dsn=" + p_mycons + ";uid=DBA;pwd=<DB_PASSWORD>";
-
-            return constr;
+            return "Dsn=" + p_azienda + ";uid=DBA;pwd=<DB_PASSWORD>";
         }
 
         protected static string GetConnectionString(string criptedString)
         {
-            string constr = "";
-            constr = GetConnectionStringByWebConfig();
-
-            return constr;
+            return GetConnectionStringByWebConfig();
         }
 
         protected static string GetConnectionString()
         {
-            string criptedString = "";
-            string constr = GetConnectionString(criptedString);
-
-            return constr;
+            return GetConnectionString("");
         }
 
         /// <summary>
@@ -133,7 +124,6 @@ namespace Braronex.DataLayer.DatabaseUtility
         /// </summary>
         public static int EseguiNonQuery(string strCommand, ref OdbcConnection conn)
         {
-			int li_result = 0;
             OdbcCommand command = new OdbcCommand();
             command.Connection = conn;
             // The temporary option applies only to this connection, so it has to be sent on every
@@ -142,9 +132,7 @@ namespace Braronex.DataLayer.DatabaseUtility
             command.ExecuteNonQuery();
             command.CommandText = strCommand;
 
-            li_result = command.ExecuteNonQuery();
-
-            return li_result;
+            return command.ExecuteNonQuery();
         }
 
         /// <summary>
@@ -180,9 +168,7 @@ namespace Braronex.DataLayer.DatabaseUtility
 			
             // CloseConnection ties the connection's lifetime to the reader, so a reader left open
             // keeps the connection open.
-            OdbcDataReader dr = command.ExecuteReader(CommandBehavior.CloseConnection);
-
-            return dr;
+            return command.ExecuteReader(CommandBehavior.CloseConnection);
         }
 
         public static object EseguiScalarWithSetOption(string strCommand, string p_mycons = "")
@@ -241,9 +227,7 @@ namespace Braronex.DataLayer.DatabaseUtility
             command.Connection = conn;
             command.CommandText = strCommand;
 
-            object scalar = command.ExecuteScalar();
-
-            return scalar;
+            return command.ExecuteScalar();
         }
 
         public static DataSet FillDataSet(string strCommand, string nomeTabella, string p_mycons="")
@@ -307,21 +291,13 @@ namespace Braronex.DataLayer.DatabaseUtility
 
             // Any failure, including a connection error or bad SQL, reaches the caller, so an
             // error is never taken for an empty result.
-            try
-            {
-                OdbcConnection conn = GetOdbcConnection(p_mycons);
-                conn.Open();
+            OdbcConnection conn = GetOdbcConnection(p_mycons);
+            conn.Open();
 
-                using (conn)
-                {
-                    dts = FillDataTable(strCommand, conn);
-                    conn.Close();
-                }
-            }
-            catch (Exception ex)
+            using (conn)
             {
-                string errore = ex.Message;
-                throw;
+                dts = FillDataTable(strCommand, conn);
+                conn.Close();
             }
 
 
@@ -345,33 +321,25 @@ namespace Braronex.DataLayer.DatabaseUtility
         {
             // The fixed format gives five decimals and a dot separator whatever the culture, e.g.
             // 3.5m becomes "3.50000" and 1234.5m becomes "1234.50000".
-            string numeroStr = numero.ToString("0.00000").Replace(",",".");
-            
-            return numeroStr;
+            return numero.ToString("0.00000").Replace(",",".");
         }
 
         public static string normDecimal(string numero)
         {
-            decimal ff;
-            ff=0;
+            decimal valore = 0;
             if (!string.IsNullOrEmpty(numero))
             {
                 // A comma is read as the decimal separator like a dot, whatever the current culture,
                 // so "3.5" and "3,5" both parse as 3.5.
-                ff = Convert.ToDecimal(numero.Replace(",", "."), CultureInfo.InvariantCulture);
+                valore = Convert.ToDecimal(numero.Replace(",", "."), CultureInfo.InvariantCulture);
             }
-            else ff = 0;
-            string numeroStr = normDecimal(ff);
-
-            return numeroStr;
+            return normDecimal(valore);
         }
         public static string normIntero(double numero)
         {
             // The double is rounded to a whole number with no grouping, e.g. 12.6 becomes "13" and
             // 0.2 becomes "0".
-            string numeroStr = numero.ToString("########0");
-
-            return numeroStr;
+            return numero.ToString("########0");
         }
 
         public static string normIntero(string numero)
@@ -394,8 +362,7 @@ namespace Braronex.DataLayer.DatabaseUtility
                 conv = 0;
             }
             else conv = Convert.ToInt32(numInt);
-            string numeroStr = conv.ToString("########0");
-            return numeroStr;
+            return conv.ToString("########0");
         }
 
         public static string normString(string str)
@@ -417,38 +384,37 @@ namespace Braronex.DataLayer.DatabaseUtility
 
 
             // Null, empty, "NULL" and "'NULL'" in any case become the unquoted SQL NULL; anything
-            // else is quoted with inner quotes doubled; a null str throws on ToString.
-            if (!(!string.IsNullOrEmpty(str.ToString().ToUpper()) && !(str.ToString().ToUpper() == "NULL")) || str.ToString().ToUpper() == "'NULL'")
+            // else is quoted with inner quotes doubled; a null str throws.
+            if (!(!string.IsNullOrEmpty(str.ToUpper()) && !(str.ToUpper() == "NULL")) || str.ToUpper() == "'NULL'")
             {
                 newString = "NULL";
             }
             else
             {
-                newString = "'" + str.ToString().Replace("'", "''") + "'";
+                newString = "'" + str.Replace("'", "''") + "'";
             }
 
             return newString;
         }
 
 
-        public static string normData(DateTime dataa)
+        public static string normData(DateTime data)
         {
 
             // The "s" format gives a sortable ISO-like text without time zone, e.g.
             // '2020-01-31T14:05:00'.
-            return "'" + dataa.ToString("s") + "'";
+            return "'" + data.ToString("s") + "'";
         }
-        public static string normData(string dataa)
+        public static string normData(string data)
         {
             try
             {
 
-                DateTime datatime = Convert.ToDateTime(dataa);
+                DateTime datatime = Convert.ToDateTime(data);
                 return "'" + datatime.ToString("s") + "'";
             }
-            catch(Exception ex)
+            catch
             {
-                string er_m = ex.Message;
                 // Any unparsable input, including null or empty, yields the SQL literal null
                 // without quotes.
                 return "null";
@@ -490,7 +456,6 @@ namespace Braronex.DataLayer.DatabaseUtility
 
                             //get the binary value from the database
                             long retval = rdr.GetBytes(position, 0, bytes, 0, Convert.ToInt32(BLOBlen));
-                            mFile = "";
                             // GetFileName drops any directory part, so stored paths cannot
                             // redirect the write; rows with the same name overwrite each other.
                             mFile = System.IO.Path.GetFileName(rdr["mailFileName"].ToString().ToLower());
