@@ -69,7 +69,7 @@ namespace WebService {
                 // whatever was there, and the loop compares it by reference, so the loop ends only
                 // once this thread's swap took effect.
                 current = System.Threading.Interlocked.CompareExchange<T>(ref field, combined, previous);
-            } while ((object)current != (object)previous);
+            } while (current != previous);
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace WebService {
                 previous = current;
                 T remaining = (T)(object)System.Delegate.Remove((System.Delegate)(object)previous, (System.Delegate)(object)value);
                 current = System.Threading.Interlocked.CompareExchange<T>(ref field, remaining, previous);
-            } while ((object)current != (object)previous);
+            } while (current != previous);
         }
 
         /// <summary>

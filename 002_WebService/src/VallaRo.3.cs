@@ -29,7 +29,7 @@ namespace WebService {
                 // from previous, another subscriber won the race and the loop retries against that
                 // newer list, so no concurrent add is lost.
                 current = Interlocked.CompareExchange<T>(ref field, combined, previous);
-            } while ((object)current != (object)previous);
+            } while (current != previous);
         }
         
         /// <summary>
@@ -46,7 +46,7 @@ namespace WebService {
                 // same reference. Removing the only handler yields null.
                 T reduced = (T)(object)Delegate.Remove((Delegate)(object)previous, (Delegate)(object)value);
                 current = Interlocked.CompareExchange<T>(ref field, reduced, previous);
-            } while ((object)current != (object)previous);
+            } while (current != previous);
         }
         
         /// <remarks/>

@@ -445,222 +445,222 @@ namespace WebService {
         /// <remarks/>
         public event GetListElectronicInvoicesEmailCompletedEventHandler GetListElectronicInvoicesEmailCompleted {
             add {
-                GetListElectronicInvoicesEmailCompletedEventHandler GetListElectronicInvoicesEmailCompleted2 = getListElectronicInvoicesEmailCompleted;
-                GetListElectronicInvoicesEmailCompletedEventHandler GetListElectronicInvoicesEmailCompleted3;
+                GetListElectronicInvoicesEmailCompletedEventHandler current = getListElectronicInvoicesEmailCompleted;
+                GetListElectronicInvoicesEmailCompletedEventHandler previous;
                 do {
-                    GetListElectronicInvoicesEmailCompleted3 = GetListElectronicInvoicesEmailCompleted2;
-                    GetListElectronicInvoicesEmailCompleted2 = System.Threading.Interlocked.CompareExchange(ref getListElectronicInvoicesEmailCompleted, ((GetListElectronicInvoicesEmailCompletedEventHandler)(System.Delegate.Combine(GetListElectronicInvoicesEmailCompleted3, value))), GetListElectronicInvoicesEmailCompleted2);
-                } while ((object)GetListElectronicInvoicesEmailCompleted2 != (object)GetListElectronicInvoicesEmailCompleted3);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref getListElectronicInvoicesEmailCompleted, ((GetListElectronicInvoicesEmailCompletedEventHandler)(System.Delegate.Combine(previous, value))), current);
+                } while ((object)current != (object)previous);
             }
 
             remove {
-                GetListElectronicInvoicesEmailCompletedEventHandler GetListElectronicInvoicesEmailCompleted2 = getListElectronicInvoicesEmailCompleted;
-                GetListElectronicInvoicesEmailCompletedEventHandler GetListElectronicInvoicesEmailCompleted3;
+                GetListElectronicInvoicesEmailCompletedEventHandler current = getListElectronicInvoicesEmailCompleted;
+                GetListElectronicInvoicesEmailCompletedEventHandler previous;
                 do {
-                    GetListElectronicInvoicesEmailCompleted3 = GetListElectronicInvoicesEmailCompleted2;
-                    GetListElectronicInvoicesEmailCompleted2 = System.Threading.Interlocked.CompareExchange(ref getListElectronicInvoicesEmailCompleted, ((GetListElectronicInvoicesEmailCompletedEventHandler)(System.Delegate.Remove(GetListElectronicInvoicesEmailCompleted3, value))), GetListElectronicInvoicesEmailCompleted2);
-                } while ((object)GetListElectronicInvoicesEmailCompleted2 != (object)GetListElectronicInvoicesEmailCompleted3);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref getListElectronicInvoicesEmailCompleted, ((GetListElectronicInvoicesEmailCompletedEventHandler)(System.Delegate.Remove(previous, value))), current);
+                } while ((object)current != (object)previous);
             }
         }
 
         /// <remarks/>
         public event GetAuthorizationSendEmailCompletedEventHandler GetAuthorizationSendEmailCompleted {
             add {
-                GetAuthorizationSendEmailCompletedEventHandler GetAuthorizationSendEmailCompleted2 = getAuthorizationSendEmailCompleted;
-                GetAuthorizationSendEmailCompletedEventHandler GetAuthorizationSendEmailCompleted3;
+                GetAuthorizationSendEmailCompletedEventHandler current = getAuthorizationSendEmailCompleted;
+                GetAuthorizationSendEmailCompletedEventHandler previous;
                 do {
-                    GetAuthorizationSendEmailCompleted3 = GetAuthorizationSendEmailCompleted2;
-                    GetAuthorizationSendEmailCompleted2 = System.Threading.Interlocked.CompareExchange(ref getAuthorizationSendEmailCompleted, ((GetAuthorizationSendEmailCompletedEventHandler)(System.Delegate.Combine(GetAuthorizationSendEmailCompleted3, value))), GetAuthorizationSendEmailCompleted2);
-                } while ((object)GetAuthorizationSendEmailCompleted2 != (object)GetAuthorizationSendEmailCompleted3);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref getAuthorizationSendEmailCompleted, ((GetAuthorizationSendEmailCompletedEventHandler)(System.Delegate.Combine(previous, value))), current);
+                } while ((object)current != (object)previous);
             }
 
             remove {
-                GetAuthorizationSendEmailCompletedEventHandler GetAuthorizationSendEmailCompleted2 = getAuthorizationSendEmailCompleted;
-                GetAuthorizationSendEmailCompletedEventHandler GetAuthorizationSendEmailCompleted3;
+                GetAuthorizationSendEmailCompletedEventHandler current = getAuthorizationSendEmailCompleted;
+                GetAuthorizationSendEmailCompletedEventHandler previous;
                 do {
-                    GetAuthorizationSendEmailCompleted3 = GetAuthorizationSendEmailCompleted2;
-                    GetAuthorizationSendEmailCompleted2 = System.Threading.Interlocked.CompareExchange(ref getAuthorizationSendEmailCompleted, ((GetAuthorizationSendEmailCompletedEventHandler)(System.Delegate.Remove(GetAuthorizationSendEmailCompleted3, value))), GetAuthorizationSendEmailCompleted2);
-                } while ((object)GetAuthorizationSendEmailCompleted2 != (object)GetAuthorizationSendEmailCompleted3);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref getAuthorizationSendEmailCompleted, ((GetAuthorizationSendEmailCompletedEventHandler)(System.Delegate.Remove(previous, value))), current);
+                } while ((object)current != (object)previous);
             }
         }
 
         /// <remarks/>
         public event GetTemplateEmailCompletedEventHandler GetTemplateEmailCompleted {
             add {
-                GetTemplateEmailCompletedEventHandler GetTemplateEmailCompleted2 = getTemplateEmailCompleted;
-                GetTemplateEmailCompletedEventHandler GetTemplateEmailCompleted3;
+                GetTemplateEmailCompletedEventHandler current = getTemplateEmailCompleted;
+                GetTemplateEmailCompletedEventHandler previous;
                 do {
-                    GetTemplateEmailCompleted3 = GetTemplateEmailCompleted2;
-                    GetTemplateEmailCompleted2 = System.Threading.Interlocked.CompareExchange(ref getTemplateEmailCompleted, ((GetTemplateEmailCompletedEventHandler)(System.Delegate.Combine(GetTemplateEmailCompleted3, value))), GetTemplateEmailCompleted2);
-                } while ((object)GetTemplateEmailCompleted2 != (object)GetTemplateEmailCompleted3);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref getTemplateEmailCompleted, ((GetTemplateEmailCompletedEventHandler)(System.Delegate.Combine(previous, value))), current);
+                } while ((object)current != (object)previous);
             }
             remove {
-                GetTemplateEmailCompletedEventHandler GetTemplateEmailCompleted2 = getTemplateEmailCompleted;
-                GetTemplateEmailCompletedEventHandler GetTemplateEmailCompleted3;
+                GetTemplateEmailCompletedEventHandler current = getTemplateEmailCompleted;
+                GetTemplateEmailCompletedEventHandler previous;
                 do {
-                    GetTemplateEmailCompleted3 = GetTemplateEmailCompleted2;
-                    GetTemplateEmailCompleted2 = System.Threading.Interlocked.CompareExchange(ref getTemplateEmailCompleted, ((GetTemplateEmailCompletedEventHandler)(System.Delegate.Remove(GetTemplateEmailCompleted3, value))), GetTemplateEmailCompleted2);
-                } while ((object)GetTemplateEmailCompleted2 != (object)GetTemplateEmailCompleted3);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref getTemplateEmailCompleted, ((GetTemplateEmailCompletedEventHandler)(System.Delegate.Remove(previous, value))), current);
+                } while ((object)current != (object)previous);
             }
         }
 
         /// <remarks/>
         public event SetTemplateEmailCompletedEventHandler SetTemplateEmailCompleted {
             add {
-                SetTemplateEmailCompletedEventHandler SetTemplateEmailCompleted2 = setTemplateEmailCompleted;
-                SetTemplateEmailCompletedEventHandler SetTemplateEmailCompleted3;
+                SetTemplateEmailCompletedEventHandler current = setTemplateEmailCompleted;
+                SetTemplateEmailCompletedEventHandler previous;
                 do {
-                    SetTemplateEmailCompleted3 = SetTemplateEmailCompleted2;
-                    SetTemplateEmailCompleted2 = System.Threading.Interlocked.CompareExchange(ref setTemplateEmailCompleted, ((SetTemplateEmailCompletedEventHandler)(System.Delegate.Combine(SetTemplateEmailCompleted3, value))), SetTemplateEmailCompleted2);
-                } while ((object)SetTemplateEmailCompleted2 != (object)SetTemplateEmailCompleted3);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref setTemplateEmailCompleted, ((SetTemplateEmailCompletedEventHandler)(System.Delegate.Combine(previous, value))), current);
+                } while ((object)current != (object)previous);
             }
             remove {
-                SetTemplateEmailCompletedEventHandler SetTemplateEmailCompleted2 = setTemplateEmailCompleted;
-                SetTemplateEmailCompletedEventHandler SetTemplateEmailCompleted3;
+                SetTemplateEmailCompletedEventHandler current = setTemplateEmailCompleted;
+                SetTemplateEmailCompletedEventHandler previous;
                 do {
-                    SetTemplateEmailCompleted3 = SetTemplateEmailCompleted2;
-                    SetTemplateEmailCompleted2 = System.Threading.Interlocked.CompareExchange(ref setTemplateEmailCompleted, ((SetTemplateEmailCompletedEventHandler)(System.Delegate.Remove(SetTemplateEmailCompleted3, value))), SetTemplateEmailCompleted2);
-                } while ((object)SetTemplateEmailCompleted2 != (object)SetTemplateEmailCompleted3);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref setTemplateEmailCompleted, ((SetTemplateEmailCompletedEventHandler)(System.Delegate.Remove(previous, value))), current);
+                } while ((object)current != (object)previous);
             }
         }
 
         /// <remarks/>
         public event GetTemplateViewerCompletedEventHandler GetTemplateViewerCompleted {
             add {
-                GetTemplateViewerCompletedEventHandler GetTemplateViewerCompleted2 = getTemplateViewerCompleted;
-                GetTemplateViewerCompletedEventHandler GetTemplateViewerCompleted3;
+                GetTemplateViewerCompletedEventHandler current = getTemplateViewerCompleted;
+                GetTemplateViewerCompletedEventHandler previous;
                 do {
-                    GetTemplateViewerCompleted3 = GetTemplateViewerCompleted2;
-                    GetTemplateViewerCompleted2 = System.Threading.Interlocked.CompareExchange(ref getTemplateViewerCompleted, ((GetTemplateViewerCompletedEventHandler)(System.Delegate.Combine(GetTemplateViewerCompleted3, value))), GetTemplateViewerCompleted2);
-                } while ((object)GetTemplateViewerCompleted2 != (object)GetTemplateViewerCompleted3);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref getTemplateViewerCompleted, ((GetTemplateViewerCompletedEventHandler)(System.Delegate.Combine(previous, value))), current);
+                } while ((object)current != (object)previous);
             }
             remove {
-                GetTemplateViewerCompletedEventHandler GetTemplateViewerCompleted2 = getTemplateViewerCompleted;
-                GetTemplateViewerCompletedEventHandler GetTemplateViewerCompleted3;
+                GetTemplateViewerCompletedEventHandler current = getTemplateViewerCompleted;
+                GetTemplateViewerCompletedEventHandler previous;
                 do {
-                    GetTemplateViewerCompleted3 = GetTemplateViewerCompleted2;
-                    GetTemplateViewerCompleted2 = System.Threading.Interlocked.CompareExchange(ref getTemplateViewerCompleted, ((GetTemplateViewerCompletedEventHandler)(System.Delegate.Remove(GetTemplateViewerCompleted3, value))), GetTemplateViewerCompleted2);
-                } while ((object)GetTemplateViewerCompleted2 != (object)GetTemplateViewerCompleted3);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref getTemplateViewerCompleted, ((GetTemplateViewerCompletedEventHandler)(System.Delegate.Remove(previous, value))), current);
+                } while ((object)current != (object)previous);
             }
         }
 
         /// <remarks/>
         public event GetCustomerTemplateViewerCompletedEventHandler GetCustomerTemplateViewerCompleted {
             add {
-                GetCustomerTemplateViewerCompletedEventHandler GetCustomerTemplateViewerCompleted2 = getCustomerTemplateViewerCompleted;
-                GetCustomerTemplateViewerCompletedEventHandler GetCustomerTemplateViewerCompleted3;
+                GetCustomerTemplateViewerCompletedEventHandler current = getCustomerTemplateViewerCompleted;
+                GetCustomerTemplateViewerCompletedEventHandler previous;
                 do {
-                    GetCustomerTemplateViewerCompleted3 = GetCustomerTemplateViewerCompleted2;
-                    GetCustomerTemplateViewerCompleted2 = System.Threading.Interlocked.CompareExchange(ref getCustomerTemplateViewerCompleted, ((GetCustomerTemplateViewerCompletedEventHandler)(System.Delegate.Combine(GetCustomerTemplateViewerCompleted3, value))), GetCustomerTemplateViewerCompleted2);
-                } while ((object)GetCustomerTemplateViewerCompleted2 != (object)GetCustomerTemplateViewerCompleted3);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref getCustomerTemplateViewerCompleted, ((GetCustomerTemplateViewerCompletedEventHandler)(System.Delegate.Combine(previous, value))), current);
+                } while ((object)current != (object)previous);
             }
             remove {
-                GetCustomerTemplateViewerCompletedEventHandler GetCustomerTemplateViewerCompleted2 = getCustomerTemplateViewerCompleted;
-                GetCustomerTemplateViewerCompletedEventHandler GetCustomerTemplateViewerCompleted3;
+                GetCustomerTemplateViewerCompletedEventHandler current = getCustomerTemplateViewerCompleted;
+                GetCustomerTemplateViewerCompletedEventHandler previous;
                 do {
-                    GetCustomerTemplateViewerCompleted3 = GetCustomerTemplateViewerCompleted2;
-                    GetCustomerTemplateViewerCompleted2 = System.Threading.Interlocked.CompareExchange(ref getCustomerTemplateViewerCompleted, ((GetCustomerTemplateViewerCompletedEventHandler)(System.Delegate.Remove(GetCustomerTemplateViewerCompleted3, value))), GetCustomerTemplateViewerCompleted2);
-                } while ((object)GetCustomerTemplateViewerCompleted2 != (object)GetCustomerTemplateViewerCompleted3);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref getCustomerTemplateViewerCompleted, ((GetCustomerTemplateViewerCompletedEventHandler)(System.Delegate.Remove(previous, value))), current);
+                } while ((object)current != (object)previous);
             }
         }
 
         /// <remarks/>
         public event SetTemplateViewerCompletedEventHandler SetTemplateViewerCompleted {
             add {
-                SetTemplateViewerCompletedEventHandler SetTemplateViewerCompleted2 = setTemplateViewerCompleted;
-                SetTemplateViewerCompletedEventHandler SetTemplateViewerCompleted3;
+                SetTemplateViewerCompletedEventHandler current = setTemplateViewerCompleted;
+                SetTemplateViewerCompletedEventHandler previous;
                 do {
-                    SetTemplateViewerCompleted3 = SetTemplateViewerCompleted2;
-                    SetTemplateViewerCompleted2 = System.Threading.Interlocked.CompareExchange(ref setTemplateViewerCompleted, ((SetTemplateViewerCompletedEventHandler)(System.Delegate.Combine(SetTemplateViewerCompleted3, value))), SetTemplateViewerCompleted2);
-                } while ((object)SetTemplateViewerCompleted2 != (object)SetTemplateViewerCompleted3);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref setTemplateViewerCompleted, ((SetTemplateViewerCompletedEventHandler)(System.Delegate.Combine(previous, value))), current);
+                } while ((object)current != (object)previous);
             }
             remove {
-                SetTemplateViewerCompletedEventHandler SetTemplateViewerCompleted2 = setTemplateViewerCompleted;
-                SetTemplateViewerCompletedEventHandler SetTemplateViewerCompleted3;
+                SetTemplateViewerCompletedEventHandler current = setTemplateViewerCompleted;
+                SetTemplateViewerCompletedEventHandler previous;
                 do {
-                    SetTemplateViewerCompleted3 = SetTemplateViewerCompleted2;
-                    SetTemplateViewerCompleted2 = System.Threading.Interlocked.CompareExchange(ref setTemplateViewerCompleted, ((SetTemplateViewerCompletedEventHandler)(System.Delegate.Remove(SetTemplateViewerCompleted3, value))), SetTemplateViewerCompleted2);
-                } while ((object)SetTemplateViewerCompleted2 != (object)SetTemplateViewerCompleted3);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref setTemplateViewerCompleted, ((SetTemplateViewerCompletedEventHandler)(System.Delegate.Remove(previous, value))), current);
+                } while ((object)current != (object)previous);
             }
         }
 
         /// <remarks/>
         public event GetAuthorizationVatGroupCompletedEventHandler GetAuthorizationVatGroupCompleted {
             add {
-                GetAuthorizationVatGroupCompletedEventHandler GetAuthorizationVatGroupCompleted2 = getAuthorizationVatGroupCompleted;
-                GetAuthorizationVatGroupCompletedEventHandler GetAuthorizationVatGroupCompleted3;
+                GetAuthorizationVatGroupCompletedEventHandler current = getAuthorizationVatGroupCompleted;
+                GetAuthorizationVatGroupCompletedEventHandler previous;
                 do {
-                    GetAuthorizationVatGroupCompleted3 = GetAuthorizationVatGroupCompleted2;
-                    GetAuthorizationVatGroupCompleted2 = System.Threading.Interlocked.CompareExchange(ref getAuthorizationVatGroupCompleted, ((GetAuthorizationVatGroupCompletedEventHandler)(System.Delegate.Combine(GetAuthorizationVatGroupCompleted3, value))), GetAuthorizationVatGroupCompleted2);
-                } while ((object)GetAuthorizationVatGroupCompleted2 != (object)GetAuthorizationVatGroupCompleted3);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref getAuthorizationVatGroupCompleted, ((GetAuthorizationVatGroupCompletedEventHandler)(System.Delegate.Combine(previous, value))), current);
+                } while ((object)current != (object)previous);
             }
             remove {
-                GetAuthorizationVatGroupCompletedEventHandler GetAuthorizationVatGroupCompleted2 = getAuthorizationVatGroupCompleted;
-                GetAuthorizationVatGroupCompletedEventHandler GetAuthorizationVatGroupCompleted3;
+                GetAuthorizationVatGroupCompletedEventHandler current = getAuthorizationVatGroupCompleted;
+                GetAuthorizationVatGroupCompletedEventHandler previous;
                 do {
-                    GetAuthorizationVatGroupCompleted3 = GetAuthorizationVatGroupCompleted2;
-                    GetAuthorizationVatGroupCompleted2 = System.Threading.Interlocked.CompareExchange(ref getAuthorizationVatGroupCompleted, ((GetAuthorizationVatGroupCompletedEventHandler)(System.Delegate.Remove(GetAuthorizationVatGroupCompleted3, value))), GetAuthorizationVatGroupCompleted2);
-                } while ((object)GetAuthorizationVatGroupCompleted2 != (object)GetAuthorizationVatGroupCompleted3);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref getAuthorizationVatGroupCompleted, ((GetAuthorizationVatGroupCompletedEventHandler)(System.Delegate.Remove(previous, value))), current);
+                } while ((object)current != (object)previous);
             }
         }
 
         /// <remarks/>
         public event GetElectronicInvoiceCountersCompletedEventHandler GetElectronicInvoiceCountersCompleted {
             add {
-                GetElectronicInvoiceCountersCompletedEventHandler GetElectronicInvoiceCountersCompleted2 = getElectronicInvoiceCountersCompleted;
-                GetElectronicInvoiceCountersCompletedEventHandler GetElectronicInvoiceCountersCompleted3;
+                GetElectronicInvoiceCountersCompletedEventHandler current = getElectronicInvoiceCountersCompleted;
+                GetElectronicInvoiceCountersCompletedEventHandler previous;
                 do {
-                    GetElectronicInvoiceCountersCompleted3 = GetElectronicInvoiceCountersCompleted2;
-                    GetElectronicInvoiceCountersCompleted2 = System.Threading.Interlocked.CompareExchange(ref getElectronicInvoiceCountersCompleted, ((GetElectronicInvoiceCountersCompletedEventHandler)(System.Delegate.Combine(GetElectronicInvoiceCountersCompleted3, value))), GetElectronicInvoiceCountersCompleted2);
-                } while ((object)GetElectronicInvoiceCountersCompleted2 != (object)GetElectronicInvoiceCountersCompleted3);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref getElectronicInvoiceCountersCompleted, ((GetElectronicInvoiceCountersCompletedEventHandler)(System.Delegate.Combine(previous, value))), current);
+                } while ((object)current != (object)previous);
             }
             remove {
-                GetElectronicInvoiceCountersCompletedEventHandler GetElectronicInvoiceCountersCompleted2 = getElectronicInvoiceCountersCompleted;
-                GetElectronicInvoiceCountersCompletedEventHandler GetElectronicInvoiceCountersCompleted3;
+                GetElectronicInvoiceCountersCompletedEventHandler current = getElectronicInvoiceCountersCompleted;
+                GetElectronicInvoiceCountersCompletedEventHandler previous;
                 do {
-                    GetElectronicInvoiceCountersCompleted3 = GetElectronicInvoiceCountersCompleted2;
-                    GetElectronicInvoiceCountersCompleted2 = System.Threading.Interlocked.CompareExchange(ref getElectronicInvoiceCountersCompleted, ((GetElectronicInvoiceCountersCompletedEventHandler)(System.Delegate.Remove(GetElectronicInvoiceCountersCompleted3, value))), GetElectronicInvoiceCountersCompleted2);
-                } while ((object)GetElectronicInvoiceCountersCompleted2 != (object)GetElectronicInvoiceCountersCompleted3);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref getElectronicInvoiceCountersCompleted, ((GetElectronicInvoiceCountersCompletedEventHandler)(System.Delegate.Remove(previous, value))), current);
+                } while ((object)current != (object)previous);
             }
         }
 
         /// <remarks/>
         public event GetElectronicInvoiceCounterAnomaliesCompletedEventHandler GetElectronicInvoiceCounterAnomaliesCompleted {
             add {
-                GetElectronicInvoiceCounterAnomaliesCompletedEventHandler GetElectronicInvoiceCounterAnomaliesCompleted2 = getElectronicInvoiceCounterAnomaliesCompleted;
-                GetElectronicInvoiceCounterAnomaliesCompletedEventHandler GetElectronicInvoiceCounterAnomaliesCompleted3;
+                GetElectronicInvoiceCounterAnomaliesCompletedEventHandler current = getElectronicInvoiceCounterAnomaliesCompleted;
+                GetElectronicInvoiceCounterAnomaliesCompletedEventHandler previous;
                 do {
-                    GetElectronicInvoiceCounterAnomaliesCompleted3 = GetElectronicInvoiceCounterAnomaliesCompleted2;
-                    GetElectronicInvoiceCounterAnomaliesCompleted2 = System.Threading.Interlocked.CompareExchange(ref getElectronicInvoiceCounterAnomaliesCompleted, ((GetElectronicInvoiceCounterAnomaliesCompletedEventHandler)(System.Delegate.Combine(GetElectronicInvoiceCounterAnomaliesCompleted3, value))), GetElectronicInvoiceCounterAnomaliesCompleted2);
-                } while ((object)GetElectronicInvoiceCounterAnomaliesCompleted2 != (object)GetElectronicInvoiceCounterAnomaliesCompleted3);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref getElectronicInvoiceCounterAnomaliesCompleted, ((GetElectronicInvoiceCounterAnomaliesCompletedEventHandler)(System.Delegate.Combine(previous, value))), current);
+                } while ((object)current != (object)previous);
             }
             remove {
-                GetElectronicInvoiceCounterAnomaliesCompletedEventHandler GetElectronicInvoiceCounterAnomaliesCompleted2 = getElectronicInvoiceCounterAnomaliesCompleted;
-                GetElectronicInvoiceCounterAnomaliesCompletedEventHandler GetElectronicInvoiceCounterAnomaliesCompleted3;
+                GetElectronicInvoiceCounterAnomaliesCompletedEventHandler current = getElectronicInvoiceCounterAnomaliesCompleted;
+                GetElectronicInvoiceCounterAnomaliesCompletedEventHandler previous;
                 do {
-                    GetElectronicInvoiceCounterAnomaliesCompleted3 = GetElectronicInvoiceCounterAnomaliesCompleted2;
-                    GetElectronicInvoiceCounterAnomaliesCompleted2 = System.Threading.Interlocked.CompareExchange(ref getElectronicInvoiceCounterAnomaliesCompleted, ((GetElectronicInvoiceCounterAnomaliesCompletedEventHandler)(System.Delegate.Remove(GetElectronicInvoiceCounterAnomaliesCompleted3, value))), GetElectronicInvoiceCounterAnomaliesCompleted2);
-                } while ((object)GetElectronicInvoiceCounterAnomaliesCompleted2 != (object)GetElectronicInvoiceCounterAnomaliesCompleted3);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref getElectronicInvoiceCounterAnomaliesCompleted, ((GetElectronicInvoiceCounterAnomaliesCompletedEventHandler)(System.Delegate.Remove(previous, value))), current);
+                } while ((object)current != (object)previous);
             }
         }
 
         /// <remarks/>
         public event GetElectronicInvoiceStateCountersCompletedEventHandler GetElectronicInvoiceStateCountersCompleted {
             add {
-                GetElectronicInvoiceStateCountersCompletedEventHandler GetElectronicInvoiceStateCountersCompleted2 = getElectronicInvoiceStateCountersCompleted;
-                GetElectronicInvoiceStateCountersCompletedEventHandler GetElectronicInvoiceStateCountersCompleted3;
+                GetElectronicInvoiceStateCountersCompletedEventHandler current = getElectronicInvoiceStateCountersCompleted;
+                GetElectronicInvoiceStateCountersCompletedEventHandler previous;
                 do {
-                    GetElectronicInvoiceStateCountersCompleted3 = GetElectronicInvoiceStateCountersCompleted2;
-                    GetElectronicInvoiceStateCountersCompleted2 = System.Threading.Interlocked.CompareExchange(ref getElectronicInvoiceStateCountersCompleted, ((GetElectronicInvoiceStateCountersCompletedEventHandler)(System.Delegate.Combine(GetElectronicInvoiceStateCountersCompleted3, value))), GetElectronicInvoiceStateCountersCompleted2);
-                } while ((object)GetElectronicInvoiceStateCountersCompleted2 != (object)GetElectronicInvoiceStateCountersCompleted3);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref getElectronicInvoiceStateCountersCompleted, ((GetElectronicInvoiceStateCountersCompletedEventHandler)(System.Delegate.Combine(previous, value))), current);
+                } while ((object)current != (object)previous);
             }
             remove {
-                GetElectronicInvoiceStateCountersCompletedEventHandler GetElectronicInvoiceStateCountersCompleted2 = getElectronicInvoiceStateCountersCompleted;
-                GetElectronicInvoiceStateCountersCompletedEventHandler GetElectronicInvoiceStateCountersCompleted3;
+                GetElectronicInvoiceStateCountersCompletedEventHandler current = getElectronicInvoiceStateCountersCompleted;
+                GetElectronicInvoiceStateCountersCompletedEventHandler previous;
                 do {
-                    GetElectronicInvoiceStateCountersCompleted3 = GetElectronicInvoiceStateCountersCompleted2;
-                    GetElectronicInvoiceStateCountersCompleted2 = System.Threading.Interlocked.CompareExchange(ref getElectronicInvoiceStateCountersCompleted, ((GetElectronicInvoiceStateCountersCompletedEventHandler)(System.Delegate.Remove(GetElectronicInvoiceStateCountersCompleted3, value))), GetElectronicInvoiceStateCountersCompleted2);
-                } while ((object)GetElectronicInvoiceStateCountersCompleted2 != (object)GetElectronicInvoiceStateCountersCompleted3);
+                    previous = current;
+                    current = System.Threading.Interlocked.CompareExchange(ref getElectronicInvoiceStateCountersCompleted, ((GetElectronicInvoiceStateCountersCompletedEventHandler)(System.Delegate.Remove(previous, value))), current);
+                } while ((object)current != (object)previous);
             }
         }
     }
