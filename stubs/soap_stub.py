@@ -1,5 +1,5 @@
 # Plain SOAP 1.1 stand-in for the passive-invoice service (client WebService.FatturaPassivaPA,
-# 001_WebService) and the e-invoice hub (client WebService.VallaRo, 002_WebService).
+# FatturaPassivaPA/) and the e-invoice hub (client WebService.VallaRo, VallaRo/).
 # It answers any operation: the operation is the last segment of SOAPAction; the answer is
 # <{Op}Response> (in the request wrapper's namespace) holding the <{Op}Result> element from
 # data/{Op}.xml, if that file exists, minus the records that don't match the request.

@@ -32,7 +32,7 @@ start mariadb 3407 mariadbd --no-defaults --user=root --datadir="$RUN/db" --sock
     --pid-file="$RUN/mariadb.pid" --bind-address=127.0.0.1 --port=3407 --skip-name-resolve
 "${SQL[@]}" -e "CREATE DATABASE IF NOT EXISTS xplus"
 if [ -z "$("${SQL[@]}" -N xplus -e "SHOW TABLES LIKE 'XM_mail_t'")" ]; then
-    "${SQL[@]}" xplus <004_Braronex/sql/xmail.sql
+    "${SQL[@]}" xplus <Xmail/sql/xmail.sql
 fi
 "${SQL[@]}" -e "CREATE USER IF NOT EXISTS 'DBA'@'%' IDENTIFIED BY '<DB_PASSWORD>';
     GRANT ALL ON xplus.* TO 'DBA'@'%'"
